@@ -1,0 +1,572 @@
+using System;
+using System.IO.Ports;
+using System.Windows.Forms;
+using System.Drawing;
+
+namespace Abgleichprogramm_Typ_V
+{
+    public partial class Form2 : Form
+    {
+        /// <summary>
+        /// Calls EndInit and ResumeLayout, so it must run after all other control setup.
+        /// </summary>
+        private void InitializeComponentPart5()
+        {
+            this.button_idof_minus10.Click += new System.EventHandler(this.button_idof_minus10_Click);
+            this.button_idof_minus100.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.button_idof_minus100.Font = new System.Drawing.Font("Tahoma", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.button_idof_minus100.Location = new System.Drawing.Point(11, 71);
+            this.button_idof_minus100.Name = "button_idof_minus100";
+            this.button_idof_minus100.Size = new System.Drawing.Size(15, 15);
+            this.button_idof_minus100.TabIndex = 112;
+            this.button_idof_minus100.Text = "--";
+            this.button_idof_minus100.UseVisualStyleBackColor = true;
+            this.button_idof_minus100.Click += new System.EventHandler(this.button_idof_minus100_Click);
+
+            this.button_idof_plus1.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.button_idof_plus1.Font = new System.Drawing.Font("Tahoma", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.button_idof_plus1.Location = new System.Drawing.Point(45, 5);
+            this.button_idof_plus1.Name = "button_idof_plus1";
+            this.button_idof_plus1.Size = new System.Drawing.Size(15, 15);
+            this.button_idof_plus1.TabIndex = 111;
+            this.button_idof_plus1.Text = "+";
+            this.button_idof_plus1.UseVisualStyleBackColor = true;
+            this.button_idof_plus1.Click += new System.EventHandler(this.button_idof_plus1_Click);
+
+            this.button_idof_plus10.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.button_idof_plus10.Font = new System.Drawing.Font("Tahoma", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.button_idof_plus10.Location = new System.Drawing.Point(28, 5);
+            this.button_idof_plus10.Name = "button_idof_plus10";
+            this.button_idof_plus10.Size = new System.Drawing.Size(15, 15);
+            this.button_idof_plus10.TabIndex = 110;
+            this.button_idof_plus10.Text = "+";
+            this.button_idof_plus10.UseVisualStyleBackColor = true;
+            this.button_idof_plus10.Click += new System.EventHandler(this.button_idof_plus10_Click);
+
+            this.numericEdit_idof.CoercionMode = NationalInstruments.UI.NumericCoercionMode.ToInterval;
+            this.numericEdit_idof.Font = new System.Drawing.Font("Tahoma", 21.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.numericEdit_idof.ForeColor = System.Drawing.Color.Black;
+            this.numericEdit_idof.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(0);
+            this.numericEdit_idof.Location = new System.Drawing.Point(2, 24);
+            this.numericEdit_idof.Name = "numericEdit_idof";
+            this.numericEdit_idof.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
+            this.numericEdit_idof.Range = new NationalInstruments.UI.Range(0D, 128D);
+            this.numericEdit_idof.Size = new System.Drawing.Size(75, 43);
+            this.numericEdit_idof.TabIndex = 109;
+            this.numericEdit_idof.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.numericEdit_idof.ValueChanged += new System.EventHandler(this.numericEdit_idof_ValueChanged);
+            this.numericEdit_idof.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.numericEdit_idof_KeyPress);
+
+            this.button_idof_plus100.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.button_idof_plus100.Font = new System.Drawing.Font("Tahoma", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.button_idof_plus100.Location = new System.Drawing.Point(11, 5);
+            this.button_idof_plus100.Name = "button_idof_plus100";
+            this.button_idof_plus100.Size = new System.Drawing.Size(15, 15);
+            this.button_idof_plus100.TabIndex = 108;
+            this.button_idof_plus100.Text = "+";
+            this.button_idof_plus100.UseVisualStyleBackColor = true;
+            this.button_idof_plus100.Click += new System.EventHandler(this.button_idof_plus100_Click);
+
+            this.label36.AutoSize = true;
+            this.label36.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label36.ForeColor = System.Drawing.Color.Black;
+            this.label36.Location = new System.Drawing.Point(285, 108);
+            this.label36.Name = "label36";
+            this.label36.Size = new System.Drawing.Size(35, 32);
+            this.label36.TabIndex = 104;
+            this.label36.Text = "Gain\r\nid";
+
+            this.label39.AutoSize = true;
+            this.label39.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label39.ForeColor = System.Drawing.Color.Black;
+            this.label39.Location = new System.Drawing.Point(140, 108);
+            this.label39.Name = "label39";
+            this.label39.Size = new System.Drawing.Size(48, 32);
+            this.label39.TabIndex = 103;
+            this.label39.Text = "Offset\r\nid";
+
+            // groupBox_abgleich_leistung
+            this.groupBox_abgleich_leistung.BackColor = System.Drawing.Color.Ivory;
+            this.groupBox_abgleich_leistung.Controls.Add(this.label12);
+            this.groupBox_abgleich_leistung.Controls.Add(this.label6);
+            this.groupBox_abgleich_leistung.Controls.Add(this.label32);
+            this.groupBox_abgleich_leistung.Controls.Add(this.button_abgleich_p);
+            this.groupBox_abgleich_leistung.Controls.Add(this.numericEdit_pi);
+            this.groupBox_abgleich_leistung.Controls.Add(this.label37);
+            this.groupBox_abgleich_leistung.Controls.Add(this.numericEdit_p);
+            this.groupBox_abgleich_leistung.Controls.Add(this.panel1);
+            this.groupBox_abgleich_leistung.Controls.Add(this.panel_gain_p);
+            this.groupBox_abgleich_leistung.Controls.Add(this.panel_offset_p);
+            this.groupBox_abgleich_leistung.Controls.Add(this.label40);
+            this.groupBox_abgleich_leistung.Controls.Add(this.label43);
+            this.groupBox_abgleich_leistung.Font = new System.Drawing.Font("Tahoma", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.groupBox_abgleich_leistung.ForeColor = System.Drawing.Color.Black;
+            this.groupBox_abgleich_leistung.Location = new System.Drawing.Point(895, 90);
+            this.groupBox_abgleich_leistung.Name = "groupBox_abgleich_leistung";
+            this.groupBox_abgleich_leistung.Size = new System.Drawing.Size(432, 275);
+            this.groupBox_abgleich_leistung.TabIndex = 311;
+            this.groupBox_abgleich_leistung.TabStop = false;
+            this.groupBox_abgleich_leistung.Text = "Leistung abgleichen";
+            this.groupBox_abgleich_leistung.Visible = false;
+
+            this.label6.AutoSize = true;
+            this.label6.Font = new System.Drawing.Font("Tahoma", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label6.ForeColor = System.Drawing.Color.Black;
+            this.label6.Location = new System.Drawing.Point(105, 94);
+            this.label6.Name = "label6";
+            this.label6.Size = new System.Drawing.Size(27, 23);
+            this.label6.TabIndex = 74;
+            this.label6.Text = "W";
+
+            this.button_abgleich_p.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.button_abgleich_p.ForeColor = System.Drawing.Color.Black;
+            this.button_abgleich_p.Location = new System.Drawing.Point(10, 25);
+            this.button_abgleich_p.Name = "button_abgleich_p";
+            this.button_abgleich_p.Size = new System.Drawing.Size(105, 30);
+            this.button_abgleich_p.TabIndex = 0;
+            this.button_abgleich_p.Text = "Startbedingungen";
+            this.button_abgleich_p.UseVisualStyleBackColor = true;
+            this.button_abgleich_p.Click += new System.EventHandler(this.button_abgleich_p_Click);
+
+            this.label37.AutoSize = true;
+            this.label37.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label37.ForeColor = System.Drawing.Color.Black;
+            this.label37.Location = new System.Drawing.Point(10, 70);
+            this.label37.Name = "label37";
+            this.label37.Size = new System.Drawing.Size(75, 16);
+            this.label37.TabIndex = 222;
+            this.label37.Text = "Leistung p";
+
+            this.numericEdit_p.CoercionInterval = 0.1D;
+            this.numericEdit_p.CoercionMode = NationalInstruments.UI.NumericCoercionMode.ToInterval;
+            this.numericEdit_p.Font = new System.Drawing.Font("Tahoma", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.numericEdit_p.ForeColor = System.Drawing.Color.Black;
+            this.numericEdit_p.Location = new System.Drawing.Point(10, 90);
+            this.numericEdit_p.Name = "numericEdit_p";
+            this.numericEdit_p.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
+            this.numericEdit_p.Range = new NationalInstruments.UI.Range(0D, 4000D);
+            this.numericEdit_p.Size = new System.Drawing.Size(90, 30);
+            this.numericEdit_p.TabIndex = 73;
+            this.numericEdit_p.ValueChanged += new System.EventHandler(this.numericEdit_p_ValueChanged);
+            this.numericEdit_p.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.numericEdit_p_KeyPress);
+
+            this.panel1.BackColor = System.Drawing.Color.Ivory;
+            this.panel1.Controls.Add(this.radioButton_pf_on);
+            this.panel1.Controls.Add(this.radioButton_pf_off);
+            this.panel1.Controls.Add(this.label34);
+            this.panel1.Location = new System.Drawing.Point(272, 232);
+            this.panel1.Name = "panel1";
+            this.panel1.Size = new System.Drawing.Size(150, 25);
+            this.panel1.TabIndex = 224;
+
+            this.radioButton_pf_on.AutoSize = true;
+            this.radioButton_pf_on.BackColor = System.Drawing.Color.LightGray;
+            this.radioButton_pf_on.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.radioButton_pf_on.ForeColor = System.Drawing.Color.Black;
+            this.radioButton_pf_on.Location = new System.Drawing.Point(60, 4);
+            this.radioButton_pf_on.Name = "radioButton_pf_on";
+            this.radioButton_pf_on.Size = new System.Drawing.Size(37, 17);
+            this.radioButton_pf_on.TabIndex = 94;
+            this.radioButton_pf_on.TabStop = true;
+            this.radioButton_pf_on.Text = "on";
+            this.radioButton_pf_on.UseVisualStyleBackColor = false;
+            this.radioButton_pf_on.Click += new System.EventHandler(this.radioButton_pf_on_Click);
+
+            this.radioButton_pf_off.AutoSize = true;
+            this.radioButton_pf_off.BackColor = System.Drawing.Color.LightGray;
+            this.radioButton_pf_off.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.radioButton_pf_off.ForeColor = System.Drawing.Color.Black;
+            this.radioButton_pf_off.Location = new System.Drawing.Point(105, 4);
+            this.radioButton_pf_off.Name = "radioButton_pf_off";
+            this.radioButton_pf_off.Size = new System.Drawing.Size(39, 17);
+            this.radioButton_pf_off.TabIndex = 95;
+            this.radioButton_pf_off.TabStop = true;
+            this.radioButton_pf_off.Text = "off";
+            this.radioButton_pf_off.UseVisualStyleBackColor = false;
+            this.radioButton_pf_off.Click += new System.EventHandler(this.radioButton_pf_off_Click);
+
+            this.label34.AutoSize = true;
+            this.label34.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label34.ForeColor = System.Drawing.Color.Black;
+            this.label34.Location = new System.Drawing.Point(5, 6);
+            this.label34.Name = "label34";
+            this.label34.Size = new System.Drawing.Size(46, 13);
+            this.label34.TabIndex = 106;
+            this.label34.Text = "Filter P";
+
+            this.panel_gain_p.Controls.Add(this.button_pver_plus1000);
+
+            this.panel_gain_p.Controls.Add(this.button_pver_minus1000);
+            this.panel_gain_p.Controls.Add(this.button_pver_minus1);
+            this.panel_gain_p.Controls.Add(this.button_pver_minus10);
+            this.panel_gain_p.Controls.Add(this.button_pver_minus100);
+            this.panel_gain_p.Controls.Add(this.button_pver_plus1);
+            this.panel_gain_p.Controls.Add(this.button_pver_plus10);
+            this.panel_gain_p.Controls.Add(this.numericEdit_pver);
+            this.panel_gain_p.Controls.Add(this.button_pver_plus100);
+            this.panel_gain_p.Location = new System.Drawing.Point(323, 80);
+            this.panel_gain_p.Name = "panel_gain_p";
+            this.panel_gain_p.Size = new System.Drawing.Size(99, 91);
+            this.panel_gain_p.TabIndex = 172;
+
+            this.button_pver_plus1000.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.button_pver_plus1000.Font = new System.Drawing.Font("Tahoma", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.button_pver_plus1000.Location = new System.Drawing.Point(15, 5);
+            this.button_pver_plus1000.Name = "button_pver_plus1000";
+            this.button_pver_plus1000.Size = new System.Drawing.Size(15, 15);
+            this.button_pver_plus1000.TabIndex = 102;
+            this.button_pver_plus1000.Text = "+";
+            this.button_pver_plus1000.UseVisualStyleBackColor = true;
+            this.button_pver_plus1000.Click += new System.EventHandler(this.button_pver_plus1000_Click);
+
+            this.button_pver_minus1000.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.button_pver_minus1000.Font = new System.Drawing.Font("Tahoma", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.button_pver_minus1000.Location = new System.Drawing.Point(15, 71);
+            this.button_pver_minus1000.Name = "button_pver_minus1000";
+            this.button_pver_minus1000.Size = new System.Drawing.Size(15, 15);
+            this.button_pver_minus1000.TabIndex = 101;
+            this.button_pver_minus1000.Text = "--";
+            this.button_pver_minus1000.UseVisualStyleBackColor = true;
+            this.button_pver_minus1000.Click += new System.EventHandler(this.button_pver_minus1000_Click);
+
+            this.button_pver_minus1.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.button_pver_minus1.Font = new System.Drawing.Font("Tahoma", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.button_pver_minus1.Location = new System.Drawing.Point(69, 71);
+            this.button_pver_minus1.Name = "button_pver_minus1";
+            this.button_pver_minus1.Size = new System.Drawing.Size(15, 15);
+            this.button_pver_minus1.TabIndex = 100;
+            this.button_pver_minus1.Text = "--";
+            this.button_pver_minus1.UseVisualStyleBackColor = true;
+            this.button_pver_minus1.Click += new System.EventHandler(this.button_pver_minus1_Click);
+
+            this.button_pver_minus10.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.button_pver_minus10.Font = new System.Drawing.Font("Tahoma", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.button_pver_minus10.Location = new System.Drawing.Point(49, 71);
+            this.button_pver_minus10.Name = "button_pver_minus10";
+            this.button_pver_minus10.Size = new System.Drawing.Size(15, 15);
+            this.button_pver_minus10.TabIndex = 99;
+            this.button_pver_minus10.Text = "--";
+            this.button_pver_minus10.UseVisualStyleBackColor = true;
+            this.button_pver_minus10.Click += new System.EventHandler(this.button_pver_minus10_Click);
+
+            this.button_pver_minus100.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.button_pver_minus100.Font = new System.Drawing.Font("Tahoma", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.button_pver_minus100.Location = new System.Drawing.Point(32, 71);
+            this.button_pver_minus100.Name = "button_pver_minus100";
+            this.button_pver_minus100.Size = new System.Drawing.Size(15, 15);
+            this.button_pver_minus100.TabIndex = 98;
+            this.button_pver_minus100.Text = "--";
+            this.button_pver_minus100.UseVisualStyleBackColor = true;
+            this.button_pver_minus100.Click += new System.EventHandler(this.button_pver_minus100_Click);
+
+            this.button_pver_plus1.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.button_pver_plus1.Font = new System.Drawing.Font("Tahoma", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.button_pver_plus1.Location = new System.Drawing.Point(69, 5);
+            this.button_pver_plus1.Name = "button_pver_plus1";
+            this.button_pver_plus1.Size = new System.Drawing.Size(15, 15);
+            this.button_pver_plus1.TabIndex = 97;
+            this.button_pver_plus1.Text = "+";
+            this.button_pver_plus1.UseVisualStyleBackColor = true;
+            this.button_pver_plus1.Click += new System.EventHandler(this.button_pver_plus1_Click);
+
+            this.button_pver_plus10.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.button_pver_plus10.Font = new System.Drawing.Font("Tahoma", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.button_pver_plus10.Location = new System.Drawing.Point(49, 5);
+            this.button_pver_plus10.Name = "button_pver_plus10";
+            this.button_pver_plus10.Size = new System.Drawing.Size(15, 15);
+            this.button_pver_plus10.TabIndex = 96;
+            this.button_pver_plus10.Text = "+";
+            this.button_pver_plus10.UseVisualStyleBackColor = true;
+            this.button_pver_plus10.Click += new System.EventHandler(this.button_pver_plus10_Click);
+
+            this.numericEdit_pver.CoercionMode = NationalInstruments.UI.NumericCoercionMode.ToInterval;
+            this.numericEdit_pver.Font = new System.Drawing.Font("Tahoma", 21.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.numericEdit_pver.ForeColor = System.Drawing.Color.Black;
+            this.numericEdit_pver.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(0);
+            this.numericEdit_pver.Location = new System.Drawing.Point(2, 24);
+            this.numericEdit_pver.Name = "numericEdit_pver";
+            this.numericEdit_pver.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
+            this.numericEdit_pver.Range = new NationalInstruments.UI.Range(0D, 4096D);
+            this.numericEdit_pver.Size = new System.Drawing.Size(95, 43);
+            this.numericEdit_pver.TabIndex = 95;
+            this.numericEdit_pver.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.numericEdit_pver.ValueChanged += new System.EventHandler(this.numericEdit_pver_ValueChanged);
+            this.numericEdit_pver.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.numericEdit_pver_KeyPress);
+
+            this.button_pver_plus100.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.button_pver_plus100.Font = new System.Drawing.Font("Tahoma", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.button_pver_plus100.Location = new System.Drawing.Point(32, 5);
+            this.button_pver_plus100.Name = "button_pver_plus100";
+            this.button_pver_plus100.Size = new System.Drawing.Size(15, 15);
+            this.button_pver_plus100.TabIndex = 94;
+            this.button_pver_plus100.Text = "+";
+            this.button_pver_plus100.UseVisualStyleBackColor = true;
+            this.button_pver_plus100.Click += new System.EventHandler(this.button_pver_plus100_Click);
+
+            this.panel_offset_p.Controls.Add(this.button_pof_minus1);
+            this.panel_offset_p.Controls.Add(this.button_pof_minus10);
+            this.panel_offset_p.Controls.Add(this.button_pof_minus100);
+            this.panel_offset_p.Controls.Add(this.button_pof_plus1);
+            this.panel_offset_p.Controls.Add(this.button_pof_plus10);
+            this.panel_offset_p.Controls.Add(this.numericEdit_pof);
+            this.panel_offset_p.Controls.Add(this.button_pof_plus100);
+            this.panel_offset_p.ForeColor = System.Drawing.Color.Black;
+            this.panel_offset_p.Location = new System.Drawing.Point(191, 80);
+            this.panel_offset_p.Name = "panel_offset_p";
+            this.panel_offset_p.Size = new System.Drawing.Size(79, 91);
+            this.panel_offset_p.TabIndex = 171;
+
+            this.button_pof_minus1.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.button_pof_minus1.Font = new System.Drawing.Font("Tahoma", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.button_pof_minus1.Location = new System.Drawing.Point(45, 71);
+            this.button_pof_minus1.Name = "button_pof_minus1";
+            this.button_pof_minus1.Size = new System.Drawing.Size(15, 15);
+            this.button_pof_minus1.TabIndex = 114;
+            this.button_pof_minus1.Text = "--";
+            this.button_pof_minus1.UseVisualStyleBackColor = true;
+            this.button_pof_minus1.Click += new System.EventHandler(this.button_pof_minus1_Click);
+
+            this.button_pof_minus10.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.button_pof_minus10.Font = new System.Drawing.Font("Tahoma", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.button_pof_minus10.Location = new System.Drawing.Point(28, 71);
+            this.button_pof_minus10.Name = "button_pof_minus10";
+            this.button_pof_minus10.Size = new System.Drawing.Size(15, 15);
+            this.button_pof_minus10.TabIndex = 113;
+            this.button_pof_minus10.Text = "--";
+            this.button_pof_minus10.UseVisualStyleBackColor = true;
+            this.button_pof_minus10.Click += new System.EventHandler(this.button_pof_minus10_Click);
+
+            this.button_pof_minus100.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.button_pof_minus100.Font = new System.Drawing.Font("Tahoma", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.button_pof_minus100.Location = new System.Drawing.Point(11, 71);
+            this.button_pof_minus100.Name = "button_pof_minus100";
+            this.button_pof_minus100.Size = new System.Drawing.Size(15, 15);
+            this.button_pof_minus100.TabIndex = 112;
+            this.button_pof_minus100.Text = "--";
+            this.button_pof_minus100.UseVisualStyleBackColor = true;
+            this.button_pof_minus100.Click += new System.EventHandler(this.button_pof_minus100_Click);
+
+            this.button_pof_plus1.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.button_pof_plus1.Font = new System.Drawing.Font("Tahoma", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.button_pof_plus1.Location = new System.Drawing.Point(45, 5);
+            this.button_pof_plus1.Name = "button_pof_plus1";
+            this.button_pof_plus1.Size = new System.Drawing.Size(15, 15);
+            this.button_pof_plus1.TabIndex = 111;
+            this.button_pof_plus1.Text = "+";
+            this.button_pof_plus1.UseVisualStyleBackColor = true;
+            this.button_pof_plus1.Click += new System.EventHandler(this.button_pof_plus1_Click);
+
+            this.button_pof_plus10.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.button_pof_plus10.Font = new System.Drawing.Font("Tahoma", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.button_pof_plus10.Location = new System.Drawing.Point(28, 5);
+            this.button_pof_plus10.Name = "button_pof_plus10";
+            this.button_pof_plus10.Size = new System.Drawing.Size(15, 15);
+            this.button_pof_plus10.TabIndex = 110;
+            this.button_pof_plus10.Text = "+";
+            this.button_pof_plus10.UseVisualStyleBackColor = true;
+            this.button_pof_plus10.Click += new System.EventHandler(this.button_pof_plus10_Click);
+
+            this.numericEdit_pof.CoercionMode = NationalInstruments.UI.NumericCoercionMode.ToInterval;
+            this.numericEdit_pof.Font = new System.Drawing.Font("Tahoma", 21.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.numericEdit_pof.ForeColor = System.Drawing.Color.Black;
+            this.numericEdit_pof.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(0);
+            this.numericEdit_pof.Location = new System.Drawing.Point(2, 24);
+            this.numericEdit_pof.Name = "numericEdit_pof";
+            this.numericEdit_pof.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
+            this.numericEdit_pof.Range = new NationalInstruments.UI.Range(0D, 128D);
+            this.numericEdit_pof.Size = new System.Drawing.Size(75, 43);
+            this.numericEdit_pof.TabIndex = 109;
+            this.numericEdit_pof.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.numericEdit_pof.ValueChanged += new System.EventHandler(this.numericEdit_pof_ValueChanged);
+            this.numericEdit_pof.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.numericEdit_pof_KeyPress);
+
+            this.button_pof_plus100.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.button_pof_plus100.Font = new System.Drawing.Font("Tahoma", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.button_pof_plus100.Location = new System.Drawing.Point(11, 5);
+            this.button_pof_plus100.Name = "button_pof_plus100";
+            this.button_pof_plus100.Size = new System.Drawing.Size(15, 15);
+            this.button_pof_plus100.TabIndex = 108;
+            this.button_pof_plus100.Text = "+";
+            this.button_pof_plus100.UseVisualStyleBackColor = true;
+            this.button_pof_plus100.Click += new System.EventHandler(this.button_pof_plus100_Click);
+
+            this.label40.AutoSize = true;
+            this.label40.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label40.ForeColor = System.Drawing.Color.Black;
+            this.label40.Location = new System.Drawing.Point(285, 108);
+            this.label40.Name = "label40";
+            this.label40.Size = new System.Drawing.Size(35, 32);
+            this.label40.TabIndex = 104;
+            this.label40.Text = "Gain\r\np";
+
+            this.label43.AutoSize = true;
+            this.label43.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label43.ForeColor = System.Drawing.Color.Black;
+            this.label43.Location = new System.Drawing.Point(140, 108);
+            this.label43.Name = "label43";
+            this.label43.Size = new System.Drawing.Size(48, 32);
+            this.label43.TabIndex = 103;
+            this.label43.Text = "Offset\r\np";
+            this.groupBox_abgleichdaten.Controls.Add(this.label_abgleichzaehler);
+            this.groupBox_abgleichdaten.Controls.Add(this.label_abgleichdatumx);
+            this.groupBox_abgleichdaten.Controls.Add(this.label_abgleichdatum);
+            this.groupBox_abgleichdaten.Controls.Add(this.label_abgleichzaehlerx);
+            this.groupBox_abgleichdaten.Location = new System.Drawing.Point(1087, 10);
+            this.groupBox_abgleichdaten.Name = "groupBox_abgleichdaten";
+            this.groupBox_abgleichdaten.Size = new System.Drawing.Size(240, 70);
+            this.groupBox_abgleichdaten.TabIndex = 314;
+            this.groupBox_abgleichdaten.TabStop = false;
+
+            this.label_abgleichzaehler.AutoSize = true;
+            this.label_abgleichzaehler.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label_abgleichzaehler.ForeColor = System.Drawing.Color.Black;
+            this.label_abgleichzaehler.Location = new System.Drawing.Point(155, 45);
+            this.label_abgleichzaehler.Name = "label_abgleichzaehler";
+            this.label_abgleichzaehler.Size = new System.Drawing.Size(14, 16);
+            this.label_abgleichzaehler.TabIndex = 4;
+            this.label_abgleichzaehler.Text = "x";
+
+            this.label_abgleichdatumx.AutoSize = true;
+            this.label_abgleichdatumx.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label_abgleichdatumx.ForeColor = System.Drawing.Color.Black;
+            this.label_abgleichdatumx.Location = new System.Drawing.Point(10, 20);
+            this.label_abgleichdatumx.Name = "label_abgleichdatumx";
+            this.label_abgleichdatumx.Size = new System.Drawing.Size(137, 16);
+            this.label_abgleichdatumx.TabIndex = 1;
+            this.label_abgleichdatumx.Text = "Leztes Abgleichdatum:";
+
+            this.label_abgleichdatum.AutoSize = true;
+            this.label_abgleichdatum.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label_abgleichdatum.ForeColor = System.Drawing.Color.Black;
+            this.label_abgleichdatum.Location = new System.Drawing.Point(155, 20);
+            this.label_abgleichdatum.Name = "label_abgleichdatum";
+            this.label_abgleichdatum.Size = new System.Drawing.Size(64, 16);
+            this.label_abgleichdatum.TabIndex = 3;
+            this.label_abgleichdatum.Text = "xx.xx.xxxx";
+
+            this.label_abgleichzaehlerx.AutoSize = true;
+            this.label_abgleichzaehlerx.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label_abgleichzaehlerx.ForeColor = System.Drawing.Color.Black;
+            this.label_abgleichzaehlerx.Location = new System.Drawing.Point(10, 45);
+            this.label_abgleichzaehlerx.Name = "label_abgleichzaehlerx";
+            this.label_abgleichzaehlerx.Size = new System.Drawing.Size(139, 16);
+            this.label_abgleichzaehlerx.TabIndex = 2;
+            this.label_abgleichzaehlerx.Text = "Zähler Abgleichmodus:";
+
+            // Form2
+            this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
+            this.AutoScroll = true;
+            this.ClientSize = new System.Drawing.Size(1350, 730);
+            this.Controls.Add(this.groupBox_abgleichdaten);
+            this.Controls.Add(this.groupBox_abgleich_leistung);
+            this.Controls.Add(this.groupBox_abgleich_strom);
+            this.Controls.Add(this.panel2);
+            this.Controls.Add(this.button_abgleich_speichern);
+            this.Controls.Add(this.groupBox_meld);
+            this.Controls.Add(this.groupBox_sollwerte);
+            this.Controls.Add(this.groupBox_abgleich_spannungen);
+            this.Controls.Add(this.button_beenden);
+            this.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ForeColor = System.Drawing.Color.Black;
+            this.MaximizeBox = false;
+            this.Name = "Form2";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "Abgleichprogramm Labornetzgeräte Typ V - Muster Labortechnik";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form2_FormClosing);
+            this.Load += new System.EventHandler(this.Form2_Load);
+            this.panel2.ResumeLayout(false);
+            this.panel2.PerformLayout();
+            this.groupBox_meld.ResumeLayout(false);
+            this.groupBox_meld.PerformLayout();
+            this.panel_meld_vor.ResumeLayout(false);
+            this.panel_meld_vor.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.led_netz)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.led_st_vor)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.led_t)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.led_ps)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.led_p)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.led_is)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.led_id)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.led_um)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.led_u)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericEdit_pi)).EndInit();
+            this.groupBox_abgleich_spannungen.ResumeLayout(false);
+            this.groupBox_abgleich_spannungen.PerformLayout();
+            this.panel_gain_uig.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.numericEdit_uigver)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericEdit_ug)).EndInit();
+            this.panel_offset_uig.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.numericEdit_uigof)).EndInit();
+            this.panel_fu.ResumeLayout(false);
+            this.panel_fu.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.numericEdit_fu)).EndInit();
+            this.panel_gain_um.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.numericEdit_umver)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericEdit_muig)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericEdit_uig)).EndInit();
+            this.panel_offset_um.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.numericEdit_umof)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericEdit_ui)).EndInit();
+            this.panel_gain_ui.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.numericEdit_uiver)).EndInit();
+            this.panel_offset_ui.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.numericEdit_uiof)).EndInit();
+            this.panel_offset_u.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.numericEdit_uof)).EndInit();
+            this.panel_gain_u.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.numericEdit_uver)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericEdit_um)).EndInit();
+            this.panel_un.ResumeLayout(false);
+            this.panel_un.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.numericEdit_u)).EndInit();
+            this.panel_ulin_uvg.ResumeLayout(false);
+            this.panel_ulin_uvg.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.numericEdit_ulin)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericEdit_uvg)).EndInit();
+            this.groupBox_sollwerte.ResumeLayout(false);
+            this.groupBox_sollwerte.PerformLayout();
+            this.panel_filter_sense.ResumeLayout(false);
+            this.panel_sense_an_aus.ResumeLayout(false);
+            this.panel_shutdown.ResumeLayout(false);
+            this.groupBox_abgleich_strom.ResumeLayout(false);
+            this.groupBox_abgleich_strom.PerformLayout();
+            this.panel_gain_iig.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.numericEdit_iigver)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericEdit_idg)).EndInit();
+            this.panel_offset_iig.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.numericEdit_iigof)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericEdit_iig)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericEdit_miig)).EndInit();
+            this.panel_gain_is.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.numericEdit_isver)).EndInit();
+            this.panel_offset_is.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.numericEdit_isof)).EndInit();
+            this.panel_gain_ii.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.numericEdit_iiver)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericEdit_is)).EndInit();
+            this.panel_offset_ii.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.numericEdit_iiof)).EndInit();
+            this.panel_idn.ResumeLayout(false);
+            this.panel_idn.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.numericEdit_ii)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericEdit_id)).EndInit();
+            this.panel_gain_id.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.numericEdit_idver)).EndInit();
+            this.panel_offset_id.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.numericEdit_idof)).EndInit();
+            this.groupBox_abgleich_leistung.ResumeLayout(false);
+            this.groupBox_abgleich_leistung.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.numericEdit_p)).EndInit();
+            this.panel1.ResumeLayout(false);
+            this.panel1.PerformLayout();
+            this.panel_gain_p.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.numericEdit_pver)).EndInit();
+            this.panel_offset_p.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.numericEdit_pof)).EndInit();
+            this.groupBox_abgleichdaten.ResumeLayout(false);
+            this.groupBox_abgleichdaten.PerformLayout();
+            this.ResumeLayout(false);
+        }
+    }
+}
