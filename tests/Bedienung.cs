@@ -1,0 +1,120 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Windows.Forms;
+using Abgleichprogramm_Typ_V;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Abgleichprogramm_Typ_V.Tests
+{
+    /// <summary>Drives the forms as a user does: Form1's settings, its buttons, the message boxes.</summary>
+    internal static class Bedienung
+    {
+        /// <summary>Pumps messages until the condition holds or the time-out passes.</summary>
+        public static bool Warten(Func<bool> bedingung, int millisekunden = 5000)
+        {
+            DateTime ende = DateTime.Now.AddMilliseconds(millisekunden);
+            while (!bedingung())
+            {
+                if (DateTime.Now > ende)
+                    return false;
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(2);
+            }
+            return true;
+        }
+
+        /// <summary>Pumps messages for a while, so that what should not happen has the time to.</summary>
+        public static void Pumpen(int millisekunden)
+        {
+            Warten(() => false, millisekunden);
+        }
+
+        public static T Element<T>(Control form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        public static void Klick(Control form, string name)
+        {
+            Element<Button>(form, name).PerformClick();
+        }
+
+        /// <summary>Form1 shown, with its settings made and "Kommunikation aufbauen" clicked.</summary>
+        public static Form1 Starten(string port = "COM1", bool p = false, bool usb = false, bool ieee = false)
+        {
+            Form1 form1 = new Form1();
+            form1.Show();
+            Element<ComboBox>(form1, "comboBox_com_port").Text = port;
+            Element<ComboBox>(form1, "comboBox_baudrate").SelectedItem = "19200";
+            Element<CheckBox>(form1, "checkBox_p").Checked = p;
+            Element<CheckBox>(form1, "checkBox_usb").Checked = usb;
+            Element<CheckBox>(form1, "checkBox_ieee").Checked = ieee;
+            Klick(form1, "button_kommunikation");
+            return form1;
+        }
+
+        /// <summary>Clicks the button of Form1 that opens a form with ShowDialog, runs the steps in it and closes it.</summary>
+        public static void Dialog<T>(Form1 form1, string button, Action<T> schritte) where T : Form
+        {
+            Exception fehler = null;
+            Timer timer = new Timer { Interval = 10 };
+            timer.Tick += (s, e) =>
+            {
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault();
+                if (form == null || !form.Visible)
+                    return;
+                timer.Stop();
+                try
+                {
+                    schritte(form);
+                }
+                catch (Exception ex)
+                {
+                    fehler = ex;
+                }
+                if (!form.IsDisposed)
+                    form.Close();
+            };
+            timer.Start();
+            Klick(form1, button);
+            timer.Dispose();
+            if (fehler != null)
+                ExceptionDispatchInfo.Capture(fehler).Throw();
+        }
+    }
+
+    /// <summary>Answers every message box while it lives and keeps "caption: text" of each.</summary>
+    internal sealed class Meldungen : IDisposable
+    {
+        private readonly Timer timer = new Timer { Interval = 10 };
+
+        public Meldungen(DialogResult antwort = DialogResult.OK)
+        {
+            Antwort = antwort;
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms.OfType<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible).ToList())
+                {
+                    string text = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+                    Liste.Add(box.Text + ": " + text);
+                    box.DialogResult = Antwort;
+                }
+            };
+            timer.Start();
+        }
+
+        public DialogResult Antwort { get; set; }
+
+        public List<string> Liste { get; } = new List<string>();
+
+        public void Dispose()
+        {
+            timer.Dispose();
+        }
+    }
+}
