@@ -69,6 +69,7 @@ namespace Abgleichprogramm_Typ_V
                     timer1.Enabled = false;
                     MessageBox.Show("Zuviele Fehlermeldungen. Programm wird beendet.", "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     this.Close();  //Form schließen
+                    return;        //der Port ist geschlossen: nichts mehr senden
                 }
 
                 if (s_senden != "")   //wenn im Puffer Text vorhanden, diesen senden

@@ -88,21 +88,27 @@ namespace Abgleichprogramm_Typ_V.Tests
         }
     }
 
-    /// <summary>Answers every message box while it lives and keeps "caption: text" of each.</summary>
+    /// <summary>
+    /// Answers every message box while it lives and keeps "caption: text" of each; a file dialog
+    /// gets the path in Datei.
+    /// </summary>
     internal sealed class Meldungen : IDisposable
     {
         private readonly Timer timer = new Timer { Interval = 10 };
+        private Exception fehler;
 
         public Meldungen(DialogResult antwort = DialogResult.OK)
         {
             Antwort = antwort;
             timer.Tick += (s, e) =>
             {
-                foreach (Form box in Application.OpenForms.OfType<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible).ToList())
+                try
                 {
-                    string text = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
-                    Liste.Add(box.Text + ": " + text);
-                    box.DialogResult = Antwort;
+                    Antworten();
+                }
+                catch (Exception ex)
+                {
+                    fehler = fehler ?? ex;
                 }
             };
             timer.Start();
@@ -110,11 +116,30 @@ namespace Abgleichprogramm_Typ_V.Tests
 
         public DialogResult Antwort { get; set; }
 
+        public string Datei { get; set; }
+
         public List<string> Liste { get; } = new List<string>();
 
         public void Dispose()
         {
             timer.Dispose();
+            if (fehler != null)
+                ExceptionDispatchInfo.Capture(fehler).Throw();
+        }
+
+        private void Antworten()
+        {
+            foreach (Form box in Application.OpenForms.OfType<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible).ToList())
+            {
+                string text = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+                Liste.Add(box.Text + ": " + text);
+                box.DialogResult = Antwort;
+            }
+            foreach (Form dialog in Application.OpenForms.OfType<Form>().Where(f => f.GetType().Name == "DialogForm" && f.Visible).ToList())
+            {
+                dialog.Controls.OfType<ComboBox>().Single(c => c.GetType() == typeof(ComboBox) && !c.Text.Contains("*")).Text = Datei;
+                dialog.Controls.OfType<Button>().Single(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+            }
         }
     }
 }
