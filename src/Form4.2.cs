@@ -230,8 +230,8 @@ namespace Abgleichprogramm_Typ_V
                          }
                          else if (l[i].StartsWith("pi="))
                          {
-                            // Power values carry one decimal place: "pi=1234" shows as 123.4.
-                            numericEdit_pi.Value = dd / 10;
+                            // Power values carry two decimal places: "pi=1234" shows as 12.34.
+                            numericEdit_pi.Value = dd / 100;
                          }
                          else if (l[i].StartsWith("uig="))
                          {
@@ -260,7 +260,7 @@ namespace Abgleichprogramm_Typ_V
                          else if (l[i].StartsWith("id="))
                          {
                             numericEdit_id.ValueChanged -= new EventHandler(numericEdit_id_ValueChanged);
-                            numericEdit_id.Value = dd / 10000;
+                            numericEdit_id.Value = dd / 1000;
                             numericEdit_id.ValueChanged += new EventHandler(numericEdit_id_ValueChanged);
                          }
                          else if (l[i].StartsWith("is="))

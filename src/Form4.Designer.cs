@@ -682,7 +682,7 @@ namespace Abgleichprogramm_Typ_V
             this.button_speichern_fu.TabIndex = 222;
             this.button_speichern_fu.Text = "Speichern";
             this.button_speichern_fu.UseVisualStyleBackColor = true;
-            this.button_speichern_fu.Click += new System.EventHandler(this.numericEdit_fu_ValueChanged);
+            this.button_speichern_fu.Click += new System.EventHandler(this.button_speichern_fu_Click);
             // 
             // button_speichern_is
             // 
@@ -1032,7 +1032,7 @@ namespace Abgleichprogramm_Typ_V
             this.button_speichern_ulin.TabIndex = 227;
             this.button_speichern_ulin.Text = "Speichern";
             this.button_speichern_ulin.UseVisualStyleBackColor = true;
-            this.button_speichern_ulin.Click += new System.EventHandler(this.numericEdit_ulin_ValueChanged);
+            this.button_speichern_ulin.Click += new System.EventHandler(this.button_speichern_ulin_Click);
             // 
             // label122
             // 
@@ -1931,6 +1931,7 @@ namespace Abgleichprogramm_Typ_V
             this.button_speichern_rmd.TabIndex = 179;
             this.button_speichern_rmd.Text = "Speichern";
             this.button_speichern_rmd.UseVisualStyleBackColor = true;
+            this.button_speichern_rmd.Click += new System.EventHandler(this.button_speichern_rmd_Click);
             // 
             // radioButton_rmd_off
             // 

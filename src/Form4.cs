@@ -372,12 +372,13 @@ namespace Abgleichprogramm_Typ_V
 
                 // Zeitmultiplex für das Abfragen der Daten
 		        else {
-			        // Time multiplex: each tick sends at most one query. Slot 3 and slots 26 to 60
+			        // Time multiplex: each tick sends at most one query. Slots 26 to 60
 			        // send nothing. A slot whose flag is off is skipped, not shifted, so
 			        // suspending a value does not shorten the cycle.
 			        if (zaehler_timer1 == 0) serialPort1.Write("ui?\r");
 			        if (zaehler_timer1 == 1) serialPort1.Write("ii?\r");
 			        if (zaehler_timer1 == 2) serialPort1.Write("pi?\r");
+			        if (zaehler_timer1 == 3) serialPort1.Write("m1?\r");
         			
 			        if (zaehler_timer1 == 4) serialPort1.Write("uig?\r");
 			        if (zaehler_timer1 == 5) serialPort1.Write("iig?\r");

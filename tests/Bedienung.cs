@@ -4,7 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
-using Abgleichprogramm_Typ_V;
+using NationalInstruments.UI.WindowsForms;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -41,7 +41,31 @@ namespace Abgleichprogramm_Typ_V.Tests
 
         public static void Klick(Control form, string name)
         {
-            Element<Button>(form, name).PerformClick();
+            Control element = Element<Control>(form, name);
+            if (element is RadioButton)
+                ((RadioButton)element).PerformClick();
+            else
+                ((Button)element).PerformClick();
+        }
+
+        /// <summary>Types into the box as the keyboard does: each key press reaches the box's KeyPress; "\r" is Enter.</summary>
+        public static void Tippen(NumericEdit feld, string tasten)
+        {
+            TextBox eingabe = feld.Controls.OfType<TextBox>().Single();
+            MethodInfo taste = typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance);
+            foreach (char zeichen in tasten)
+            {
+                taste.Invoke(eingabe, new object[] { new KeyPressEventArgs(zeichen) });
+                if (zeichen != '\r')
+                    eingabe.Text += zeichen;
+            }
+        }
+
+        /// <summary>Replaces the box's text by the value typed and Enter.</summary>
+        public static void Eingeben(NumericEdit feld, string wert)
+        {
+            feld.Controls.OfType<TextBox>().Single().Text = "";
+            Tippen(feld, wert + "\r");
         }
 
         /// <summary>Form1 shown, with its settings made and "Kommunikation aufbauen" clicked.</summary>
