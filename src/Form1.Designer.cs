@@ -25,6 +25,7 @@ namespace Abgleichprogramm_Typ_V
             this.checkBox_echo = new System.Windows.Forms.CheckBox();
             this.checkBox_rmd = new System.Windows.Forms.CheckBox();
             this.button_kommunikation = new System.Windows.Forms.Button();
+            this.button_abgleich = new System.Windows.Forms.Button();
             this.button_eichwerte = new System.Windows.Forms.Button();
             this.button_startwerte = new System.Windows.Forms.Button();
             this.button_beenden = new System.Windows.Forms.Button();
@@ -126,13 +127,24 @@ namespace Abgleichprogramm_Typ_V
             this.button_kommunikation.UseVisualStyleBackColor = true;
             this.button_kommunikation.Click += new System.EventHandler(this.button_kommunikation_Click);
             // 
+            // button_abgleich
+            // 
+            this.button_abgleich.ForeColor = System.Drawing.Color.Black;
+            this.button_abgleich.Location = new System.Drawing.Point(20, 250);
+            this.button_abgleich.Name = "button_abgleich";
+            this.button_abgleich.Size = new System.Drawing.Size(140, 35);
+            this.button_abgleich.TabIndex = 10;
+            this.button_abgleich.Text = "Abgleich";
+            this.button_abgleich.UseVisualStyleBackColor = true;
+            this.button_abgleich.Click += new System.EventHandler(this.button_abgleich_Click);
+            // 
             // button_eichwerte
             // 
             this.button_eichwerte.ForeColor = System.Drawing.Color.Black;
-            this.button_eichwerte.Location = new System.Drawing.Point(20, 250);
+            this.button_eichwerte.Location = new System.Drawing.Point(170, 250);
             this.button_eichwerte.Name = "button_eichwerte";
             this.button_eichwerte.Size = new System.Drawing.Size(140, 35);
-            this.button_eichwerte.TabIndex = 10;
+            this.button_eichwerte.TabIndex = 11;
             this.button_eichwerte.Text = "Eichwerte";
             this.button_eichwerte.UseVisualStyleBackColor = true;
             this.button_eichwerte.Click += new System.EventHandler(this.button_eichwerte_Click);
@@ -140,10 +152,10 @@ namespace Abgleichprogramm_Typ_V
             // button_startwerte
             // 
             this.button_startwerte.ForeColor = System.Drawing.Color.Black;
-            this.button_startwerte.Location = new System.Drawing.Point(170, 250);
+            this.button_startwerte.Location = new System.Drawing.Point(20, 300);
             this.button_startwerte.Name = "button_startwerte";
             this.button_startwerte.Size = new System.Drawing.Size(140, 35);
-            this.button_startwerte.TabIndex = 11;
+            this.button_startwerte.TabIndex = 12;
             this.button_startwerte.Text = "Startwerte";
             this.button_startwerte.UseVisualStyleBackColor = true;
             this.button_startwerte.Click += new System.EventHandler(this.button_startwerte_Click);
@@ -154,7 +166,7 @@ namespace Abgleichprogramm_Typ_V
             this.button_beenden.Location = new System.Drawing.Point(170, 300);
             this.button_beenden.Name = "button_beenden";
             this.button_beenden.Size = new System.Drawing.Size(140, 35);
-            this.button_beenden.TabIndex = 12;
+            this.button_beenden.TabIndex = 13;
             this.button_beenden.Text = "Beenden";
             this.button_beenden.UseVisualStyleBackColor = true;
             this.button_beenden.Click += new System.EventHandler(this.button_beenden_Click);
@@ -174,6 +186,7 @@ namespace Abgleichprogramm_Typ_V
             this.Controls.Add(this.checkBox_echo);
             this.Controls.Add(this.checkBox_rmd);
             this.Controls.Add(this.button_kommunikation);
+            this.Controls.Add(this.button_abgleich);
             this.Controls.Add(this.button_eichwerte);
             this.Controls.Add(this.button_startwerte);
             this.Controls.Add(this.button_beenden);
@@ -197,6 +210,7 @@ namespace Abgleichprogramm_Typ_V
         private System.Windows.Forms.CheckBox checkBox_echo;
         private System.Windows.Forms.CheckBox checkBox_rmd;
         private System.Windows.Forms.Button button_kommunikation;
+        private System.Windows.Forms.Button button_abgleich;
         private System.Windows.Forms.Button button_eichwerte;
         private System.Windows.Forms.Button button_startwerte;
         private System.Windows.Forms.Button button_beenden;

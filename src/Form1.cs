@@ -32,6 +32,12 @@ namespace Abgleichprogramm_Typ_V
             GlobalRef.einstellungen_ok = true;
         }
 
+        private void button_abgleich_Click(object sender, EventArgs e)
+        {
+            using (Form2 form = new Form2())
+                form.ShowDialog();
+        }
+
         private void button_eichwerte_Click(object sender, EventArgs e)
         {
             using (Form3 form = new Form3())

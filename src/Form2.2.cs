@@ -802,7 +802,7 @@ namespace Abgleichprogramm_Typ_V
             this.numericEdit_uiver.Size = new System.Drawing.Size(95, 43);
             this.numericEdit_uiver.TabIndex = 75;
             this.numericEdit_uiver.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.numericEdit_uiver.ValueChanged += new System.EventHandler(this.numericEdit_uver_ValueChanged);
+            this.numericEdit_uiver.ValueChanged += new System.EventHandler(this.numericEdit_uiver_ValueChanged);
             this.numericEdit_uiver.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.numericEdit_uiver_KeyPress);
             // 
             // button_uiver_plus100

@@ -3,6 +3,7 @@
 using System;
 using System.ComponentModel;
 using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace NationalInstruments.UI.WindowsForms
@@ -18,6 +19,8 @@ namespace NationalInstruments.UI.WindowsForms
 
         public NumericEdit()
         {
+            // The text box fills what the spin buttons leave, so it is docked after them.
+            Controls.SetChildIndex(Controls.OfType<TextBox>().First(), 0);
             UpdateEditText();
         }
 
