@@ -110,6 +110,32 @@ namespace Abgleichprogramm_Typ_V.Tests
             if (fehler != null)
                 ExceptionDispatchInfo.Capture(fehler).Throw();
         }
+
+        /// <summary>
+        /// A wrong port shows the form's error box; five "Befehl unbekannt" answers to commands in
+        /// the form's queue close it with its error box.
+        /// </summary>
+        public static void Fehlerpfade<T>(string button) where T : Form
+        {
+            using (Meldungen antworten = new Meldungen())
+            {
+                using (Form1 form1 = Starten("COM9"))
+                    Dialog<T>(form1, button, form => Assert.True(Warten(() => antworten.Liste.Count == 1)));
+                Assert.StartsWith("Fehler: The port 'COM9' does not exist.\rBitte Beenden", antworten.Liste[0]);
+
+                using (Form1 form1 = Starten())
+                {
+                    Dialog<T>(form1, button, form =>
+                    {
+                        FieldInfo senden = typeof(T).GetField("s_senden", BindingFlags.NonPublic | BindingFlags.Instance);
+                        senden.SetValue(form, string.Concat(Enumerable.Repeat("xyz?\r", 5)));
+                        Assert.True(Warten(() => !form.Visible));
+                    });
+                }
+                Assert.Equal(new[] { "Fehler: Zuviele Fehlermeldungen. Programm wird beendet." }, antworten.Liste.Skip(1));
+                Assert.False(GlobalRef.einstellungen_ok);
+            }
+        }
     }
 
     /// <summary>

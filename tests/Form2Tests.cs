@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using NationalInstruments.UI.WindowsForms;
 using Stubs;
@@ -209,24 +208,7 @@ namespace Abgleichprogramm_Typ_V.Tests
         [Fact]
         public void Fehler_FalscherPortUndFuenfUnbekannteBefehle()
         {
-            using (Meldungen antworten = new Meldungen())
-            {
-                using (Form1 form1 = Starten("COM3"))
-                    Abgleich(form1, form2 => Assert.True(Warten(() => antworten.Liste.Count == 1)));
-                Assert.StartsWith("Fehler: The port 'COM3' does not exist.\rBitte Beenden", antworten.Liste[0]);
-
-                using (Form1 form1 = Starten())
-                {
-                    Abgleich(form1, form2 =>
-                    {
-                        FieldInfo senden = typeof(Form2).GetField("s_senden", BindingFlags.NonPublic | BindingFlags.Instance);
-                        senden.SetValue(form2, string.Concat(Enumerable.Repeat("xyz?\r", 5)));
-                        Assert.True(Warten(() => !form2.Visible));
-                    });
-                }
-                Assert.Equal(new[] { "Fehler: Zuviele Fehlermeldungen. Programm wird beendet." }, antworten.Liste.Skip(1));
-                Assert.False(GlobalRef.einstellungen_ok);
-            }
+            Fehlerpfade<Form2>("button_abgleich");
         }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using NationalInstruments.UI.WindowsForms;
 using Stubs;
@@ -308,24 +307,7 @@ namespace Abgleichprogramm_Typ_V.Tests
         [Fact]
         public void Fehler_FalscherPortUndFuenfUnbekannteBefehle()
         {
-            using (Meldungen antworten = new Meldungen())
-            {
-                using (Form1 form1 = Starten("COM9"))
-                    Startwerte(form1, form4 => Assert.True(Warten(() => antworten.Liste.Count == 1)));
-                Assert.StartsWith("Fehler: The port 'COM9' does not exist.\rBitte Beenden", antworten.Liste[0]);
-
-                using (Form1 form1 = Starten())
-                {
-                    Startwerte(form1, form4 =>
-                    {
-                        FieldInfo senden = typeof(Form4).GetField("s_senden", BindingFlags.NonPublic | BindingFlags.Instance);
-                        senden.SetValue(form4, string.Concat(Enumerable.Repeat("xyz?\r", 5)));
-                        Assert.True(Warten(() => !form4.Visible));
-                    });
-                }
-                Assert.Equal(new[] { "Fehler: Zuviele Fehlermeldungen. Programm wird beendet." }, antworten.Liste.Skip(1));
-                Assert.False(GlobalRef.einstellungen_ok);
-            }
+            Fehlerpfade<Form4>("button_startwerte");
         }
     }
 }

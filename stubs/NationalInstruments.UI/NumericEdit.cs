@@ -122,11 +122,11 @@ namespace NationalInstruments.UI.WindowsForms
                 UpdateEditText();
         }
 
-        protected override void OnLeave(EventArgs e)
+        protected override void OnLostFocus(EventArgs e)
         {
             if (UserEdit)
                 ValidateEditText();
-            base.OnLeave(e);
+            base.OnLostFocus(e);
         }
 
         private void Recoerce()
