@@ -61,49 +61,41 @@ namespace Stubs
         {
             if (befehl.Length == 0)
                 return "";
+
+            int wert;
+            string name = befehl.Substring(0, befehl.Length - 1);   // without the closing ? or s
+            string[] teile = befehl.Split(' ');
+            string schalter = Schalter.FirstOrDefault(s => befehl == s + "on" || befehl == s + "off");
+
             if (befehl == "eich?")
                 return Eichdaten();
             if (befehl == "pf?")
                 return Zeile("pf=" + (werte["pf"] == 1 ? "aktiv" : "deaktiv"));
-            if (befehl.EndsWith("?"))
+            if (befehl.EndsWith("?") && (Messwert(name, out wert) || werte.TryGetValue(name, out wert)))
+                return Zeile(name + "=" + wert);
+            if (befehl == "eichwpoff" || befehl == "eichwpon")
             {
-                int wert;
-                string name = befehl.Substring(0, befehl.Length - 1);
-                if (Messwert(name, out wert) || werte.TryGetValue(name, out wert))
-                    return Zeile(name + "=" + wert);
-            }
-            else if (befehl == "eichwpoff")
-            {
-                schreibschutz = false;
-                werte["abgz"]++;
+                schreibschutz = befehl == "eichwpon";
+                if (!schreibschutz)
+                    werte["abgz"]++;
                 return "";
             }
-            else if (befehl == "eichwpon")
+            if (schalter != null)
             {
-                schreibschutz = true;
+                werte[schalter] = befehl.EndsWith("on") ? 1 : 0;
                 return "";
             }
-            else if (Schalter.Any(s => befehl == s + "on" || befehl == s + "off"))
+            if (teile.Length == 2 && werte.ContainsKey(teile[0]) && !Schalter.Contains(teile[0])
+                && int.TryParse(teile[1], NumberStyles.AllowLeadingSign, CultureInfo.InvariantCulture, out wert))
             {
-                werte[befehl.Substring(0, befehl.Length - (befehl.EndsWith("on") ? 2 : 3))] = befehl.EndsWith("on") ? 1 : 0;
+                werte[teile[0]] = wert;
                 return "";
             }
-            else if (befehl.Contains(" "))
-            {
-                int wert;
-                string[] teile = befehl.Split(' ');
-                if (teile.Length == 2 && werte.ContainsKey(teile[0]) && !Schalter.Contains(teile[0])
-                    && int.TryParse(teile[1], NumberStyles.AllowLeadingSign, CultureInfo.InvariantCulture, out wert))
-                {
-                    werte[teile[0]] = wert;
-                    return "";
-                }
-            }
-            else if (befehl.EndsWith("s") && werte.ContainsKey(befehl.Substring(0, befehl.Length - 1)))
+            if (befehl.EndsWith("s") && werte.ContainsKey(name))
             {
                 // stored only while the write protection is off (between eichwpoff and eichwpon)
                 if (!schreibschutz)
-                    gespeichert[befehl.Substring(0, befehl.Length - 1)] = werte[befehl.Substring(0, befehl.Length - 1)];
+                    gespeichert[name] = werte[name];
                 return "";
             }
             return Zeile("Befehl unbekannt");
