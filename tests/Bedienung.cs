@@ -39,6 +39,11 @@ namespace Abgleichprogramm_Typ_V.Tests
             return (T)form.Controls.Find(name, true).Single();
         }
 
+        public static NumericEdit Feld(Control form, string name)
+        {
+            return Element<NumericEdit>(form, "numericEdit_" + name);
+        }
+
         public static void Klick(Control form, string name)
         {
             Control element = Element<Control>(form, name);

@@ -18,11 +18,6 @@ namespace Abgleichprogramm_Typ_V.Tests
             "isof", "isver", "iiof", "iiver", "iigof", "iigver"
         };
 
-        private static NumericEdit Feld(Form form, string name)
-        {
-            return Element<NumericEdit>(form, "numericEdit_" + name);
-        }
-
         private static void Abgleich(Form1 form1, Action<Form2> schritte)
         {
             Dialog<Form2>(form1, "button_abgleich", schritte);

@@ -12,11 +12,6 @@ namespace Abgleichprogramm_Typ_V.Tests
     {
         private static readonly Netzgeraet Geraet = Netzgeraet.Instanz;
 
-        private static NumericEdit Feld(Form form, string name)
-        {
-            return Element<NumericEdit>(form, "numericEdit_" + name);
-        }
-
         private static bool Leuchtet(Form form, string name)
         {
             return Element<Led>(form, name).Value;
