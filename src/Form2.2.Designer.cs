@@ -10,6 +10,12 @@ namespace Abgleichprogramm_Typ_V
             string[] empf = new string[100000];
             char[] wert = new char[1000];
 
+            if (InvokeRequired)     // DataReceived kommt auf einem Thread des Pools: die Antwort im UI-Thread auswerten
+            {
+                BeginInvoke(new System.IO.Ports.SerialDataReceivedEventHandler(serialPort1_DataReceived), sender, e);
+                return;
+            }
+
             s += serialPort1.ReadExisting();
             if (s.EndsWith("\n")) s += "\r";
             empf = s.Split('\r');

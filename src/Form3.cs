@@ -180,6 +180,12 @@ namespace Abgleichprogramm_Typ_V
             int i;
             string[] split_string = new string[100000];
 
+            if (InvokeRequired)     // DataReceived kommt auf einem Thread des Pools: die Antwort im UI-Thread auswerten
+            {
+                BeginInvoke(new SerialDataReceivedEventHandler(serialPort1_DataReceived), sender, e);
+                return;
+            }
+
             s += serialPort1.ReadExisting();
             // A chunk ending in LF gets a CR appended, so its last line splits off as complete and
             // isn't kept back as a fragment; "uofs=12\n" becomes "uofs=12\n\r", which splits into

@@ -122,6 +122,12 @@ namespace Abgleichprogramm_Typ_V
         /// <param name="e">SerialDataReceivedEventArgs e</param>
         private void serialPort1_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
+            if (InvokeRequired)     // DataReceived kommt auf einem Thread des Pools: die Antwort im UI-Thread auswerten
+            {
+                BeginInvoke(new SerialDataReceivedEventHandler(serialPort1_DataReceived), sender, e);
+                return;
+            }
+
             // Empfangene Daten einlesen
             s += serialPort1.ReadExisting();
 

@@ -34,6 +34,33 @@ namespace Abgleichprogramm_Typ_V.Tests
             Warten(() => false, millisekunden);
         }
 
+        /// <summary>
+        /// Writes the command to the form's port from a thread of the pool, where the real port
+        /// raises DataReceived; the stand-in raises it on the writing thread. Returns what the write threw.
+        /// </summary>
+        public static Exception VomPool(Form form, string befehl)
+        {
+            object port = form.GetType().GetField("serialPort1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            Exception fehler = null;
+            using (System.Threading.ManualResetEvent fertig = new System.Threading.ManualResetEvent(false))
+            {
+                System.Threading.ThreadPool.QueueUserWorkItem(_ =>
+                {
+                    try
+                    {
+                        port.GetType().GetMethod("Write").Invoke(port, new object[] { befehl });
+                    }
+                    catch (TargetInvocationException ex)
+                    {
+                        fehler = ex.InnerException;
+                    }
+                    fertig.Set();
+                });
+                Assert.True(fertig.WaitOne(5000));
+            }
+            return fehler;
+        }
+
         public static T Element<T>(Control form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true).Single();
@@ -76,6 +103,8 @@ namespace Abgleichprogramm_Typ_V.Tests
         /// <summary>Form1 shown, with its settings made and "Kommunikation aufbauen" clicked.</summary>
         public static Form1 Starten(string port = "COM1", bool p = false, bool usb = false, bool ieee = false)
         {
+            // as under a debugger on Windows: a control touched from the port's thread throws
+            Control.CheckForIllegalCrossThreadCalls = true;
             Form1 form1 = new Form1();
             form1.Show();
             Element<ComboBox>(form1, "comboBox_com_port").Text = port;

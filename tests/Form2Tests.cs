@@ -40,6 +40,11 @@ namespace Abgleichprogramm_Typ_V.Tests
                     Assert.True(Warten(() => Element<Led>(form2, "led_id").Value && !Element<Led>(form2, "led_u").Value));
                     Assert.True(Warten(() => Element<Label>(form2, "label_abgleichdatum").Text == "01.08.2026"));
                     Assert.True(Warten(() => Element<Label>(form2, "label_abgleichzaehler").Text == Geraet.Wert("abgz").ToString()));
+
+                    // a reply that arrives on the port's thread
+                    Geraet.Befehl("abgd 2092026");
+                    Assert.Null(VomPool(form2, "abgd?\r"));
+                    Assert.True(Warten(() => Element<Label>(form2, "label_abgleichdatum").Text == "02.09.2026"));
                 });
             }
         }

@@ -40,6 +40,10 @@ namespace Abgleichprogramm_Typ_V.Tests
                         + string.Concat(new[] { "uof", "uver", "umof", "umver", "uiof", "uiver", "uigof", "uigver", "idof", "idver",
                             "isof", "isver", "iiof", "iiver", "iigof", "iigver", "pof", "pver" }.Select(n => n + "=" + Geraet.Wert(n) + "\r\n"));
                     Assert.Equal(erwartet, text.Text);
+
+                    // a reply that arrives on the port's thread
+                    Assert.Null(VomPool(form3, "abgz?\r"));
+                    Assert.True(Warten(() => text.Text == erwartet + "Zähler Abgleichmodus: " + Geraet.Wert("abgz") + "\r\n"));
                 });
             }
         }

@@ -45,6 +45,8 @@ namespace Abgleichprogramm_Typ_V.Tests
                     Assert.True(Warten(() => Leuchtet(form4, "led_u") && !Leuchtet(form4, "led_id")));
 
                     Geraet.Befehl("id 500");
+                    // a reply that arrives on the port's thread
+                    Assert.Null(VomPool(form4, "ii?\r"));
                     Assert.True(Warten(() => Leuchtet(form4, "led_id") && !Leuchtet(form4, "led_u")));
                     Assert.True(Warten(() => Feld(form4, "ii").Value == 0.5 && Feld(form4, "ui").Value == 5.0));
 
@@ -59,6 +61,7 @@ namespace Abgleichprogramm_Typ_V.Tests
         [Fact]
         public void Sollwerte_GesendetSkaliertUndZurueckgelesen()
         {
+            Geraet.Befehl("um 20000");
             using (Form1 form1 = Starten(p: true))
             {
                 Startwerte(form1, form4 =>
