@@ -835,10 +835,9 @@ namespace Abgleichprogramm_Typ_V
 				// block repeats eichwpoff but sends no eichwpon of its own; the one at the end
 				// closes both blocks.
 				if (GlobalRef.p_vorhanden == true) s_senden += "eichwpoff\rpofs\rpvers\r";
-				// ToString("d") follows the current culture. With a dd.MM.yyyy pattern, removing
-				// the dots gives an 8-digit string such as "ddMMyyyy". Under other cultures,
-				// separators such as '/' or '-' stay in the string.
-				string datum = DateTime.Now.Date.ToString("d");
+				// Removing the dots from dd.MM.yyyy gives the 8-digit "ddMMyyyy" the device stores,
+				// whatever the current culture's short date pattern is.
+				string datum = DateTime.Now.Date.ToString("dd.MM.yyyy");
 				datum = datum.Replace(".", "");
 				s_senden += "abgd " + datum + "\rabgds\reichwpon\r";
 				// Setting this to false marks the save as pending.

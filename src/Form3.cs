@@ -131,7 +131,7 @@ namespace Abgleichprogramm_Typ_V
                 if (GlobalRef.p_vorhanden)  //OPT P ist vorhanden: 1. Grund =>irmk (Teil vom abgleichprogramm) 2. Grund ProN
                     s_senden += "pofs\rpvers\r";
 
-                s_puffer = System.DateTime.Now.Date.ToString("d");
+                s_puffer = System.DateTime.Now.Date.ToString("dd.MM.yyyy");
                 // The short date with dots removed is the "abgd" value. Reading back reinserts
                 // dots at positions 2 and 5.
                 s_senden += "abgd " + s_puffer.Replace(".", "") + "\rabgds\reichwpon\r"; 

@@ -405,7 +405,6 @@ namespace Abgleichprogramm_Typ_V
         			
 			        if (zaehler_timer1 == 21)                serialPort1.Write("un?\r");
 			        if (zaehler_timer1 == 22)                serialPort1.Write("idn?\r");
-			        if (zaehler_timer1 == 22)                serialPort1.Write("idn?\r");
         			
 			        if (zaehler_timer1 == 23)                serialPort1.Write("ssrf?\r");		//Senden an
 			        if (zaehler_timer1 == 24 && GlobalRef.usb_vorhanden == true)  serialPort1.Write("ssuf?\r");
