@@ -7,8 +7,8 @@ namespace Abgleichprogramm_Typ_V
         {
             int z, zahl, pos;
             double num;
-            string[] empf = new string[100000];
-            char[] wert = new char[1000];
+            string[] empf;
+            char[] wert;
 
             if (InvokeRequired)     // DataReceived kommt auf einem Thread des Pools: die Antwort im UI-Thread auswerten
             {
@@ -58,72 +58,72 @@ namespace Abgleichprogramm_Typ_V
                             if (empf[z].StartsWith("ui="))
                             {
                                    
-                                numericEdit_ui.Value = (double)num / 1000;
+                                numericEdit_ui.Value = num / 1000;
                             }
                             else if (empf[z].StartsWith("ii="))
                             {
                                 
-                                numericEdit_ii.Value = (double)num / 1000;
+                                numericEdit_ii.Value = num / 1000;
                             }
                             else if (empf[z].StartsWith("pi="))
                             {
                                 
-                                numericEdit_pi.Value = (double)num / 100;
+                                numericEdit_pi.Value = num / 100;
                             }
                             else if (empf[z].StartsWith("uig="))
                             {
                              
-                                numericEdit_uig.Value = (double)num / 10000;
+                                numericEdit_uig.Value = num / 10000;
                             }
                             else if (empf[z].StartsWith("iig="))
                             {
                                 
-                                numericEdit_iig.Value = (double)num / 10000;
+                                numericEdit_iig.Value = num / 10000;
                             }
                             else if (empf[z].StartsWith("u="))
                             {
                                 numericEdit_u.ValueChanged -= numericEdit_u_ValueChanged; // Valuechanged Event zeitweise abschalten, damit nicht wieder ein Befehl generiert wird
-                                numericEdit_u.Value = (double)num / 1000;
+                                numericEdit_u.Value = num / 1000;
                                 numericEdit_u.ValueChanged += numericEdit_u_ValueChanged;
                             }
                             else if (empf[z].StartsWith("um="))
                             {
 
                                 numericEdit_um.ValueChanged -= numericEdit_um_ValueChanged;
-                                numericEdit_um.Value = (double)num / 1000;
+                                numericEdit_um.Value = num / 1000;
                                 numericEdit_um.ValueChanged += numericEdit_um_ValueChanged;
                             }
                             else if (empf[z].StartsWith("id="))
                             {
 
                                 numericEdit_id.ValueChanged -= numericEdit_id_ValueChanged;
-                                numericEdit_id.Value = (double)num / 1000;
+                                numericEdit_id.Value = num / 1000;
                                 numericEdit_id.ValueChanged += numericEdit_id_ValueChanged;
                             }
                             else if (empf[z].StartsWith("is="))
                             {
 
                                 numericEdit_is.ValueChanged -= numericEdit_is_ValueChanged;
-                                numericEdit_is.Value = (double)num / 1000;
+                                numericEdit_is.Value = num / 1000;
                                 numericEdit_is.ValueChanged += numericEdit_is_ValueChanged;
                             }
                             else if (empf[z].StartsWith("p="))
                             {
 
                                 numericEdit_p.ValueChanged -= numericEdit_p_ValueChanged;
-                                numericEdit_p.Value = (double)num / 10;
+                                numericEdit_p.Value = num / 10;
                                 numericEdit_p.ValueChanged += numericEdit_p_ValueChanged;
                             }
                             else if (empf[z].StartsWith("ulin="))
                             {
                                 numericEdit_ulin.ValueChanged -= numericEdit_ulin_ValueChanged;
-                                numericEdit_ulin.Value = (double)num / 1000;
+                                numericEdit_ulin.Value = num / 1000;
                                 numericEdit_ulin.ValueChanged += numericEdit_ulin_ValueChanged;
                             }
                             else if (empf[z].StartsWith("uvg="))
                             {
                                 numericEdit_uvg.ValueChanged -= numericEdit_uvg_ValueChanged;
-                                numericEdit_uvg.Value = (double)num / 1000;
+                                numericEdit_uvg.Value = num / 1000;
                                 numericEdit_uvg.ValueChanged += numericEdit_uvg_ValueChanged;
                             }
                             else if (empf[z].StartsWith("fu="))
@@ -168,25 +168,25 @@ namespace Abgleichprogramm_Typ_V
                             else if (empf[z].StartsWith("ug="))
                             {
                                 numericEdit_ug.ValueChanged -= numericEdit_ug_ValueChanged;
-                                numericEdit_ug.Value = (double)num / 10000;
+                                numericEdit_ug.Value = num / 10000;
                                 numericEdit_ug.ValueChanged += numericEdit_ug_ValueChanged;
                             }
                             else if (empf[z].StartsWith("idg="))
                             {
                                 numericEdit_idg.ValueChanged -= numericEdit_idg_ValueChanged;
-                                numericEdit_idg.Value = (double)num / 10000;
+                                numericEdit_idg.Value = num / 10000;
                                 numericEdit_idg.ValueChanged += numericEdit_idg_ValueChanged;
                             }
                             else if (empf[z].StartsWith("muig="))
                             {
                                 numericEdit_muig.ValueChanged -= numericEdit_muig_ValueChanged;
-                                numericEdit_muig.Value = (double)num;
+                                numericEdit_muig.Value = num;
                                 numericEdit_muig.ValueChanged += numericEdit_muig_ValueChanged;
                             }
                             else if (empf[z].StartsWith("miig="))
                             {
                                 numericEdit_miig.ValueChanged -= numericEdit_miig_ValueChanged;
-                                numericEdit_miig.Value = (double)num;
+                                numericEdit_miig.Value = num;
                                 numericEdit_miig.ValueChanged += numericEdit_miig_ValueChanged;
                             }
                             else if (empf[z].StartsWith("m1="))

@@ -110,7 +110,7 @@ namespace Abgleichprogramm_Typ_V
         {
             int i;
             string s_puffer;
-            string[] textline = new string[100];
+            string[] textline;
 
             if (System.Windows.Forms.MessageBox.Show("Möchten Sie wirklich speichern?", "Eichwerte in Netzgerät speichern", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
@@ -178,7 +178,7 @@ namespace Abgleichprogramm_Typ_V
         private void serialPort1_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
             int i;
-            string[] split_string = new string[100000];
+            string[] split_string;
 
             if (InvokeRequired)     // DataReceived kommt auf einem Thread des Pools: die Antwort im UI-Thread auswerten
             {

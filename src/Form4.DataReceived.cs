@@ -141,170 +141,168 @@ namespace Abgleichprogramm_Typ_V
             }
 
             // String nach \r durchsuchen, Inhalt in Array speichern
-            string[] l = new string[100000];
-            // Split returns a new array, so the array of 100000 allocated above is discarded.
-            l = s.Split('\r');
+            string[] empf = s.Split('\r');
 
             // s löschen
             s = string.Empty;
 
             int i;
-            char[] char_array = new char[1000];
+            char[] wert;
 
             // Inhalte durchsuchen
-            for (i = 0; i < l.Length; i++)
+            for (i = 0; i < empf.Length; i++)
             {
                 // Nur ausführen, wenn "Zeilenende" erreicht ist
-                if (l[i].EndsWith("\n"))
+                if (empf[i].EndsWith("\n"))
                 {
                     // This exact reply only counts as a communication error and is not parsed as a
                     // value.
-                    if (l[i] == "Befehl unbekannt\n")
+                    if (empf[i] == "Befehl unbekannt\n")
                     {
                         // Fehler in der Komunikation zählt auf 1 hoch
                         fehler_kommunikation++;
                     }
                     else
                     {
-                        int iixint;
-                        double dd;
+                        int bits;
+                        double num;
                         // Finds the position after "= ". For "ui=12345\n", IndexOf gives 2, so
-                        // index1 is 4.
-                        int index1 = l[i].IndexOf("=", 0) + 2;
+                        // pos is 4.
+                        int pos = empf[i].IndexOf("=", 0) + 2;
 
                         // Einstellungen aus der Antwort auf Textboxen verteilen
-                        if (index1 >= 0)
+                        if (pos >= 0)
                         {
-                            // char_array hat die Länge des Antwortstring
-                            char_array = l[i].Substring(index1 - 1, l[i].Length - index1).ToCharArray();
+                            // wert hat die Länge des Antwortstring
+                            wert = empf[i].Substring(pos - 1, empf[i].Length - pos).ToCharArray();
 
                             // The value is rebuilt digit by digit from the text after the "=".
                             // Using the example above, Substring(3, 9 - 4) gives "12345" without
                             // the trailing \n. A unit letter scales the value built so far: u
                             // divides by 1000000, m by 1000, and s multiplies by 1000. For
                             // example, "12m" gives 12 / 1000 = 0.012.
-                            dd = 0;
+                            num = 0;
 
                             // Einstellungen einzeln herausfiltern
-                            for (int j = 0; j <= (char_array.GetUpperBound(0)); j++)
+                            for (int j = 0; j <= (wert.GetUpperBound(0)); j++)
                             {
-                                // In char_array wird nur der Zahlenteil gespeichert
+                                // In wert wird nur der Zahlenteil gespeichert
                                 // nachfolgendes u, m oder s wird gesondert ausgewertet
-                                if (char_array[j] == 'u')
+                                if (wert[j] == 'u')
                                 {
                                     // micro
-                                    dd = dd / 1000000;
+                                    num = num / 1000000;
                                 }
-                                else if (char_array[j] == 'm')
+                                else if (wert[j] == 'm')
                                 {
                                     // milli
-                                    dd = dd / 1000;
+                                    num = num / 1000;
                                 }
-                                else if (char_array[j] == 's')
+                                else if (wert[j] == 's')
                                 {
                                     // Sekunden
-                                    dd = dd * 1000;
+                                    num = num * 1000;
                                 }
                                 else
                                 {
                                     // Ganz normal
-                                    dd = dd * 10;
+                                    num = num * 10;
                                     // Each other character adds its distance from '0' as one more
                                     // decimal digit.
-                                    dd = dd + (char_array[j] - '0');
+                                    num = num + (wert[j] - '0');
                                 }
                             }
 
                             // The switch and flag replies below read bits from this integer. The
-                            // measured values use dd itself.
-                            iixint = (int)(dd);
+                            // measured values use num itself.
+                            bits = (int)num;
 
                            #region get-Antworten
 
                          // Each prefix includes the "=", so "u=" does not match "ui=", "um=" or
                          // "uig=", and "id=" does not match "idn=" or "idg=". The order of these
                          // checks therefore does not change which branch is taken.
-                         if (l[i].StartsWith("ui="))
+                         if (empf[i].StartsWith("ui="))
                          {
                             // The divisor gives the display unit. For example, "ui=12345" shows as
                             // 12.345.
-                            numericEdit_ui.Value = dd / 1000;
+                            numericEdit_ui.Value = num / 1000;
                          }
-                         else if (l[i].StartsWith("ii="))
+                         else if (empf[i].StartsWith("ii="))
                          {
-                            numericEdit_ii.Value = dd / 1000;
+                            numericEdit_ii.Value = num / 1000;
                          }
-                         else if (l[i].StartsWith("pi="))
+                         else if (empf[i].StartsWith("pi="))
                          {
                             // Power values carry two decimal places: "pi=1234" shows as 12.34.
-                            numericEdit_pi.Value = dd / 100;
+                            numericEdit_pi.Value = num / 100;
                          }
-                         else if (l[i].StartsWith("uig="))
+                         else if (empf[i].StartsWith("uig="))
                          {
                             // Limit values carry four decimal places: "uig=12345" shows as 1.2345.
-                            numericEdit_uig.Value = dd / 10000;
+                            numericEdit_uig.Value = num / 10000;
                          }
-                         else if (l[i].StartsWith("iig="))
+                         else if (empf[i].StartsWith("iig="))
                          {
-                            numericEdit_iig.Value = dd / 10000;
+                            numericEdit_iig.Value = num / 10000;
                          }
-                         else if (l[i].StartsWith("u="))
+                         else if (empf[i].StartsWith("u="))
                          {
                             // The handler is detached while the device's value is shown, so the
                             // update does not run as if the user had changed it. It is attached
                             // again right after. Keep the -= and += around every such assignment.
                             numericEdit_u.ValueChanged -= new EventHandler(numericEdit_u_ValueChanged);
-                            numericEdit_u.Value = dd / 1000;
+                            numericEdit_u.Value = num / 1000;
                             numericEdit_u.ValueChanged += new EventHandler(numericEdit_u_ValueChanged);
                          }
-                         else if (l[i].StartsWith("um="))
+                         else if (empf[i].StartsWith("um="))
                          {
                             numericEdit_um.ValueChanged -= new EventHandler(numericEdit_um_ValueChanged);
-                            numericEdit_um.Value = dd / 1000;
+                            numericEdit_um.Value = num / 1000;
                             numericEdit_um.ValueChanged += new EventHandler(numericEdit_um_ValueChanged);
                          }
-                         else if (l[i].StartsWith("id="))
+                         else if (empf[i].StartsWith("id="))
                          {
                             numericEdit_id.ValueChanged -= new EventHandler(numericEdit_id_ValueChanged);
-                            numericEdit_id.Value = dd / 1000;
+                            numericEdit_id.Value = num / 1000;
                             numericEdit_id.ValueChanged += new EventHandler(numericEdit_id_ValueChanged);
                          }
-                         else if (l[i].StartsWith("is="))
+                         else if (empf[i].StartsWith("is="))
                          {
                             numericEdit_is.ValueChanged -= new EventHandler(numericEdit_is_ValueChanged);
-                            numericEdit_is.Value = dd / 1000;
+                            numericEdit_is.Value = num / 1000;
                             numericEdit_is.ValueChanged += new EventHandler(numericEdit_is_ValueChanged);
                          }
-                         else if (l[i].StartsWith("p="))
+                         else if (empf[i].StartsWith("p="))
                          {
                             numericEdit_p.ValueChanged -= new EventHandler(numericEdit_p_ValueChanged);
-                            numericEdit_p.Value = dd / 10;
+                            numericEdit_p.Value = num / 10;
                             numericEdit_p.ValueChanged += new EventHandler(numericEdit_p_ValueChanged);
                          }
-                         else if (l[i].StartsWith("ulin="))
+                         else if (empf[i].StartsWith("ulin="))
                          {
                             numericEdit_ulin.ValueChanged -= new EventHandler(numericEdit_ulin_ValueChanged);
-                            numericEdit_ulin.Value = dd / 1000;
+                            numericEdit_ulin.Value = num / 1000;
                             numericEdit_ulin.ValueChanged += new EventHandler(numericEdit_ulin_ValueChanged);
                          }
-                         else if (l[i].StartsWith("uvg="))
+                         else if (empf[i].StartsWith("uvg="))
                          {
                             numericEdit_uvg.ValueChanged -= new EventHandler(numericEdit_uvg_ValueChanged);
-                            numericEdit_uvg.Value = dd / 1000;
+                            numericEdit_uvg.Value = num / 1000;
                             numericEdit_uvg.ValueChanged += new EventHandler(numericEdit_uvg_ValueChanged);
                          }
-                         else if (l[i].StartsWith("fu="))
+                         else if (empf[i].StartsWith("fu="))
                          {
                             numericEdit_fu.ValueChanged -= new EventHandler(numericEdit_fu_ValueChanged);
                             // This value is shown unscaled.
-                            numericEdit_fu.Value = dd;
+                            numericEdit_fu.Value = num;
                             numericEdit_fu.ValueChanged += new EventHandler(numericEdit_fu_ValueChanged);
                          }
-                         else if (l[i].StartsWith("sen="))
+                         else if (empf[i].StartsWith("sen="))
                          {
                             // Bit 0 selects sense on/off and bit 1 selects the sense filter. Each
                             // bit is read on its own.
-                            if ((iixint & 1) == 0)
+                            if ((bits & 1) == 0)
                             {
                                radioButton_sense_off.Checked = true;
                             }
@@ -313,7 +311,7 @@ namespace Abgleichprogramm_Typ_V
                                radioButton_sense_on.Checked = true;
                             }
 
-                            if ((iixint & 2) == 0)
+                            if ((bits & 2) == 0)
                             {
                                radioButton_filter_sense_off.Checked = true;
                             }
@@ -322,25 +320,25 @@ namespace Abgleichprogramm_Typ_V
                                radioButton_filter_sense_on.Checked = true;
                             }
                          }
-                         else if (l[i].StartsWith("pf=aktiv"))
+                         else if (empf[i].StartsWith("pf=aktiv"))
                          {
                             // This reply carries a word, not a number. The digit loop above has
                             // already run over that word, but only the prefix decides here.
                             radioButton_pf_on.Checked = true;
                          }
-                         else if (l[i].StartsWith("pf=deaktiv"))
+                         else if (empf[i].StartsWith("pf=deaktiv"))
                          {
                             radioButton_pf_off.Checked = true;
                          }
-                         else if (l[i].StartsWith("pn="))
+                         else if (empf[i].StartsWith("pn="))
                          {
                             // Bit 0 (auto) takes priority over bit 1 (on). If neither bit is set,
                             // the setting is off.
-                            if ((iixint & 1) != 0)
+                            if ((bits & 1) != 0)
                             {
                                radioButton_pn_auto.Checked = true;
                             }
-                            else if ((iixint & 2) != 0)
+                            else if ((bits & 2) != 0)
                             {
                                radioButton_pn_on.Checked = true;
                             }
@@ -349,14 +347,14 @@ namespace Abgleichprogramm_Typ_V
                                radioButton_pn_off.Checked = true;
                             }
                          }
-                         else if (l[i].StartsWith("un="))
+                         else if (empf[i].StartsWith("un="))
                          {
                             // Same priority as for pn: auto first, then on, otherwise off.
-                            if ((iixint & 1) != 0)
+                            if ((bits & 1) != 0)
                             {
                                radioButton_un_auto.Checked = true;
                             }
-                            else if ((iixint & 2) != 0)
+                            else if ((bits & 2) != 0)
                             {
                                radioButton_un_on.Checked = true;
                             }
@@ -365,14 +363,14 @@ namespace Abgleichprogramm_Typ_V
                                radioButton_un_off.Checked = true;
                             }
                          }
-                         else if (l[i].StartsWith("idn="))
+                         else if (empf[i].StartsWith("idn="))
                          {
                             // Same priority as for pn: auto first, then on, otherwise off.
-                            if ((iixint & 1) != 0)
+                            if ((bits & 1) != 0)
                             {
                                radioButton_idn_auto.Checked = true;
                             }
-                            else if ((iixint & 2) != 0)
+                            else if ((bits & 2) != 0)
                             {
                                radioButton_idn_on.Checked = true;
                             }
@@ -381,38 +379,38 @@ namespace Abgleichprogramm_Typ_V
                                radioButton_idn_off.Checked = true;
                             }
                          }
-                         else if (l[i].StartsWith("ug="))
+                         else if (empf[i].StartsWith("ug="))
                          {
                             numericEdit_ug.ValueChanged -= new EventHandler(numericEdit_ug_ValueChanged);
                             // Limit values carry four decimal places, like uig and iig.
-                            numericEdit_ug.Value = dd / 10000;
+                            numericEdit_ug.Value = num / 10000;
                             numericEdit_ug.ValueChanged += new EventHandler(numericEdit_ug_ValueChanged);
                          }
-                         else if (l[i].StartsWith("idg="))
+                         else if (empf[i].StartsWith("idg="))
                          {
                             numericEdit_idg.ValueChanged -= new EventHandler(numericEdit_idg_ValueChanged);
-                            numericEdit_idg.Value = dd / 10000;
+                            numericEdit_idg.Value = num / 10000;
                             numericEdit_idg.ValueChanged += new EventHandler(numericEdit_idg_ValueChanged);
                          }
-                         else if (l[i].StartsWith("muig="))
+                         else if (empf[i].StartsWith("muig="))
                          {
                             numericEdit_muig.ValueChanged -= new EventHandler(numericEdit_muig_ValueChanged);
                             // This value is shown unscaled.
-                            numericEdit_muig.Value = dd;
+                            numericEdit_muig.Value = num;
                             numericEdit_muig.ValueChanged += new EventHandler(numericEdit_muig_ValueChanged);
                          }
-                         else if (l[i].StartsWith("miig="))
+                         else if (empf[i].StartsWith("miig="))
                          {
                             numericEdit_miig.ValueChanged -= new EventHandler(numericEdit_miig_ValueChanged);
-                            numericEdit_miig.Value = dd;
+                            numericEdit_miig.Value = num;
                             numericEdit_miig.ValueChanged += new EventHandler(numericEdit_miig_ValueChanged);
                          }
-                         else if (l[i].StartsWith("m1="))
+                         else if (empf[i].StartsWith("m1="))
                          {
                             // Status word: each bit drives one lamp, and a set bit lights it. Bits
                             // 0 to 4 are u, um, id, is and p. Bits 6 to 9 are ps, netz, st_vor and
                             // t. Bit 10 selects shutdown.
-                            if ((iixint & 1) != 0)
+                            if ((bits & 1) != 0)
                             {
                                led_u.Value = true;
                             }
@@ -421,7 +419,7 @@ namespace Abgleichprogramm_Typ_V
                                led_u.Value = false;
                             }
 
-                            if ((iixint & 2) != 0)
+                            if ((bits & 2) != 0)
                             {
                                led_um.Value = true;
                             }
@@ -430,7 +428,7 @@ namespace Abgleichprogramm_Typ_V
                                led_um.Value = false;
                             }
 
-                            if ((iixint & 4) != 0)
+                            if ((bits & 4) != 0)
                             {
                                led_id.Value = true;
                             }
@@ -439,7 +437,7 @@ namespace Abgleichprogramm_Typ_V
                                led_id.Value = false;
                             }
 
-                            if ((iixint & 8) != 0)
+                            if ((bits & 8) != 0)
                             {
                                led_is.Value = true;
                             }
@@ -448,7 +446,7 @@ namespace Abgleichprogramm_Typ_V
                                led_is.Value = false;
                             }
 
-                            if ((iixint & 16) != 0)
+                            if ((bits & 16) != 0)
                             {
                                led_p.Value = true;
                             }
@@ -457,7 +455,7 @@ namespace Abgleichprogramm_Typ_V
                                led_p.Value = false;
                             }
 
-                            if ((iixint & 64) != 0)
+                            if ((bits & 64) != 0)
                             {
                                led_ps.Value = true;
                             }
@@ -466,7 +464,7 @@ namespace Abgleichprogramm_Typ_V
                                led_ps.Value = false;
                             }
 
-                            if ((iixint & 128) != 0)
+                            if ((bits & 128) != 0)
                             {
                                led_netz.Value = true;
                             }
@@ -475,7 +473,7 @@ namespace Abgleichprogramm_Typ_V
                                led_netz.Value = false;
                             }
 
-                            if ((iixint & 256) != 0)
+                            if ((bits & 256) != 0)
                             {
                                led_st_vor.Value = true;
                             }
@@ -484,7 +482,7 @@ namespace Abgleichprogramm_Typ_V
                                led_st_vor.Value = false;
                             }
 
-                            if ((iixint & 512) != 0)
+                            if ((bits & 512) != 0)
                             {
                                led_t.Value = true;
                             }
@@ -494,7 +492,7 @@ namespace Abgleichprogramm_Typ_V
                             }
 
                             // Bit 10 sets the shutdown radio buttons rather than a lamp.
-                            if ((iixint & 1024) == 0)
+                            if ((bits & 1024) == 0)
                             {
                                radioButton_shutd_off.Checked = true;
                             }
@@ -503,12 +501,12 @@ namespace Abgleichprogramm_Typ_V
                                radioButton_shutd_on.Checked = true;
                             }
                          }
-                         else if (l[i].StartsWith("ssrf="))
+                         else if (empf[i].StartsWith("ssrf="))
                          {
                             // Error flags for the RS-232 interface. Unlike m1, a cleared bit
                             // lights the LED and a set bit turns it off. Bits 0 to 5 map to LEDs 0
                             // to 5.
-                            if ((iixint & 1) == 0)
+                            if ((bits & 1) == 0)
                             {
                                ledArray_rs232[0].Value = true;
                             }
@@ -517,7 +515,7 @@ namespace Abgleichprogramm_Typ_V
                                ledArray_rs232[0].Value = false;
                             }
 
-                            if ((iixint & 2) == 0)
+                            if ((bits & 2) == 0)
                             {
                                ledArray_rs232[1].Value = true;
                             }
@@ -526,7 +524,7 @@ namespace Abgleichprogramm_Typ_V
                                ledArray_rs232[1].Value = false;
                             }
 
-                            if ((iixint & 4) == 0)
+                            if ((bits & 4) == 0)
                             {
                                ledArray_rs232[2].Value = true;
                             }
@@ -535,7 +533,7 @@ namespace Abgleichprogramm_Typ_V
                                ledArray_rs232[2].Value = false;
                             }
 
-                            if ((iixint & 8) == 0)
+                            if ((bits & 8) == 0)
                             {
                                ledArray_rs232[3].Value = true;
                             }
@@ -544,7 +542,7 @@ namespace Abgleichprogramm_Typ_V
                                ledArray_rs232[3].Value = false;
                             }
 
-                            if ((iixint & 16) == 0)
+                            if ((bits & 16) == 0)
                             {
                                ledArray_rs232[4].Value = true;
                             }
@@ -553,7 +551,7 @@ namespace Abgleichprogramm_Typ_V
                                ledArray_rs232[4].Value = false;
                             }
 
-                            if ((iixint & 32) == 0)
+                            if ((bits & 32) == 0)
                             {
                                ledArray_rs232[5].Value = true;
                             }
@@ -562,11 +560,11 @@ namespace Abgleichprogramm_Typ_V
                                ledArray_rs232[5].Value = false;
                             }
                          }
-                         else if (l[i].StartsWith("ssuf="))
+                         else if (empf[i].StartsWith("ssuf="))
                          {
                             // USB flags use the same inverted mapping as RS-232: a cleared bit
                             // lights the LED, bits 0 to 5 to LEDs 0 to 5.
-                            if ((iixint & 1) == 0)
+                            if ((bits & 1) == 0)
                             {
                                ledArray_usb[0].Value = true;
                             }
@@ -575,7 +573,7 @@ namespace Abgleichprogramm_Typ_V
                                ledArray_usb[0].Value = false;
                             }
 
-                            if ((iixint & 2) == 0)
+                            if ((bits & 2) == 0)
                             {
                                ledArray_usb[1].Value = true;
                             }
@@ -584,7 +582,7 @@ namespace Abgleichprogramm_Typ_V
                                ledArray_usb[1].Value = false;
                             }
 
-                            if ((iixint & 4) == 0)
+                            if ((bits & 4) == 0)
                             {
                                ledArray_usb[2].Value = true;
                             }
@@ -593,7 +591,7 @@ namespace Abgleichprogramm_Typ_V
                                ledArray_usb[2].Value = false;
                             }
 
-                            if ((iixint & 8) == 0)
+                            if ((bits & 8) == 0)
                             {
                                ledArray_usb[3].Value = true;
                             }
@@ -602,7 +600,7 @@ namespace Abgleichprogramm_Typ_V
                                ledArray_usb[3].Value = false;
                             }
 
-                            if ((iixint & 16) == 0)
+                            if ((bits & 16) == 0)
                             {
                                ledArray_usb[4].Value = true;
                             }
@@ -611,7 +609,7 @@ namespace Abgleichprogramm_Typ_V
                                ledArray_usb[4].Value = false;
                             }
 
-                            if ((iixint & 32) == 0)
+                            if ((bits & 32) == 0)
                             {
                                ledArray_usb[5].Value = true;
                             }
@@ -620,11 +618,11 @@ namespace Abgleichprogramm_Typ_V
                                ledArray_usb[5].Value = false;
                             }
                          }
-                         else if (l[i].StartsWith("ssif="))
+                         else if (empf[i].StartsWith("ssif="))
                          {
                             // IEEE flags use the same inverted mapping: a cleared bit lights the
                             // LED, bits 0 to 5 to LEDs 0 to 5.
-                            if ((iixint & 1) == 0)
+                            if ((bits & 1) == 0)
                             {
                                ledArray_ieee[0].Value = true;
                             }
@@ -633,7 +631,7 @@ namespace Abgleichprogramm_Typ_V
                                ledArray_ieee[0].Value = false;
                             }
 
-                            if ((iixint & 2) == 0)
+                            if ((bits & 2) == 0)
                             {
                                ledArray_ieee[1].Value = true;
                             }
@@ -642,7 +640,7 @@ namespace Abgleichprogramm_Typ_V
                                ledArray_ieee[1].Value = false;
                             }
 
-                            if ((iixint & 4) == 0)
+                            if ((bits & 4) == 0)
                             {
                                ledArray_ieee[2].Value = true;
                             }
@@ -651,7 +649,7 @@ namespace Abgleichprogramm_Typ_V
                                ledArray_ieee[2].Value = false;
                             }
 
-                            if ((iixint & 8) == 0)
+                            if ((bits & 8) == 0)
                             {
                                ledArray_ieee[3].Value = true;
                             }
@@ -660,7 +658,7 @@ namespace Abgleichprogramm_Typ_V
                                ledArray_ieee[3].Value = false;
                             }
 
-                            if ((iixint & 16) == 0)
+                            if ((bits & 16) == 0)
                             {
                                ledArray_ieee[4].Value = true;
                             }
@@ -669,7 +667,7 @@ namespace Abgleichprogramm_Typ_V
                                ledArray_ieee[4].Value = false;
                             }
 
-                            if ((iixint & 32) == 0)
+                            if ((bits & 32) == 0)
                             {
                                ledArray_ieee[5].Value = true;
                             }
@@ -685,8 +683,8 @@ namespace Abgleichprogramm_Typ_V
                 }
                 else
                 {
-                    // Den restlichen um Inhalt ergänzten string in store speichern
-                    s = l[i];  
+                    // Den restlichen um Inhalt ergänzten string in s speichern
+                    s = empf[i];  
                 }
             }
         }
