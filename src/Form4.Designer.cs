@@ -28,7 +28,7 @@ namespace Abgleichprogramm_Typ_V
             led_um = new NationalInstruments.UI.WindowsForms.Led();
             led_u = new NationalInstruments.UI.WindowsForms.Led();
             groupBox_sollwerte = new System.Windows.Forms.GroupBox();
-            button_shutd = new System.Windows.Forms.Button();
+            button_speichern_shutd = new System.Windows.Forms.Button();
             button_speichern_sen = new System.Windows.Forms.Button();
             panel_shutdown = new System.Windows.Forms.Panel();
             radioButton_shutd_off = new System.Windows.Forms.RadioButton();
@@ -110,8 +110,8 @@ namespace Abgleichprogramm_Typ_V
             numericEdit_um = new NationalInstruments.UI.WindowsForms.NumericEdit();
             groupBox_istwerte = new System.Windows.Forms.GroupBox();
             panel_uig_iig = new System.Windows.Forms.Panel();
-            button4 = new System.Windows.Forms.Button();
-            button2 = new System.Windows.Forms.Button();
+            button_speichern_miig = new System.Windows.Forms.Button();
+            button_speichern_muig = new System.Windows.Forms.Button();
             label130 = new System.Windows.Forms.Label();
             label129 = new System.Windows.Forms.Label();
             numericEdit_muig = new NationalInstruments.UI.WindowsForms.NumericEdit();
@@ -134,7 +134,7 @@ namespace Abgleichprogramm_Typ_V
             label17 = new System.Windows.Forms.Label();
             numericEdit_ii = new NationalInstruments.UI.WindowsForms.NumericEdit();
             button_beenden = new System.Windows.Forms.Button();
-            groupBox1 = new System.Windows.Forms.GroupBox();
+            groupBox_schnittstellen = new System.Windows.Forms.GroupBox();
             panel_rmd = new System.Windows.Forms.Panel();
             ledArray_rmd = new NationalInstruments.UI.WindowsForms.LedArray();
             button_speichern_rmd = new System.Windows.Forms.Button();
@@ -149,7 +149,7 @@ namespace Abgleichprogramm_Typ_V
             label7 = new System.Windows.Forms.Label();
             panel_ieee = new System.Windows.Forms.Panel();
             ledArray_ieee = new NationalInstruments.UI.WindowsForms.LedArray();
-            button_ssif = new System.Windows.Forms.Button();
+            button_speichern_ssif = new System.Windows.Forms.Button();
             checkBox_ieee_p = new System.Windows.Forms.CheckBox();
             checkBox_ieee_is = new System.Windows.Forms.CheckBox();
             checkBox_ieee_id = new System.Windows.Forms.CheckBox();
@@ -159,7 +159,7 @@ namespace Abgleichprogramm_Typ_V
             label5 = new System.Windows.Forms.Label();
             panel_usb = new System.Windows.Forms.Panel();
             ledArray_usb = new NationalInstruments.UI.WindowsForms.LedArray();
-            button_ssuf = new System.Windows.Forms.Button();
+            button_speichern_ssuf = new System.Windows.Forms.Button();
             checkBox_usb_p = new System.Windows.Forms.CheckBox();
             checkBox_usb_is = new System.Windows.Forms.CheckBox();
             checkBox_usb_id = new System.Windows.Forms.CheckBox();
@@ -218,7 +218,7 @@ namespace Abgleichprogramm_Typ_V
             ((System.ComponentModel.ISupportInitialize)(this.numericEdit_pi)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericEdit_ui)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericEdit_ii)).BeginInit();
-            this.groupBox1.SuspendLayout();
+            this.groupBox_schnittstellen.SuspendLayout();
             this.panel_rmd.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.ledArray_rmd.ItemTemplate)).BeginInit();
             this.panel_echo.SuspendLayout();
@@ -468,7 +468,7 @@ namespace Abgleichprogramm_Typ_V
             // 
             // groupBox_sollwerte
             // 
-            this.groupBox_sollwerte.Controls.Add(this.button_shutd);
+            this.groupBox_sollwerte.Controls.Add(this.button_speichern_shutd);
             this.groupBox_sollwerte.Controls.Add(this.button_speichern_sen);
             this.groupBox_sollwerte.Controls.Add(this.panel_shutdown);
             this.groupBox_sollwerte.Controls.Add(this.label54);
@@ -516,17 +516,17 @@ namespace Abgleichprogramm_Typ_V
             this.groupBox_sollwerte.TabStop = false;
             this.groupBox_sollwerte.Text = "Sollwerte";
             // 
-            // button_shutd
+            // button_speichern_shutd
             // 
-            this.button_shutd.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.button_shutd.ForeColor = System.Drawing.Color.Black;
-            this.button_shutd.Location = new System.Drawing.Point(266, 596);
-            this.button_shutd.Name = "button_shutd";
-            this.button_shutd.Size = new System.Drawing.Size(65, 25);
-            this.button_shutd.TabIndex = 225;
-            this.button_shutd.Text = "Speichern";
-            this.button_shutd.UseVisualStyleBackColor = true;
-            this.button_shutd.Click += new System.EventHandler(this.button_speichern_shutd_Click);
+            this.button_speichern_shutd.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.button_speichern_shutd.ForeColor = System.Drawing.Color.Black;
+            this.button_speichern_shutd.Location = new System.Drawing.Point(266, 596);
+            this.button_speichern_shutd.Name = "button_speichern_shutd";
+            this.button_speichern_shutd.Size = new System.Drawing.Size(65, 25);
+            this.button_speichern_shutd.TabIndex = 225;
+            this.button_speichern_shutd.Text = "Speichern";
+            this.button_speichern_shutd.UseVisualStyleBackColor = true;
+            this.button_speichern_shutd.Click += new System.EventHandler(this.button_speichern_shutd_Click);
             // 
             // button_speichern_sen
             // 
@@ -1552,8 +1552,8 @@ namespace Abgleichprogramm_Typ_V
             // 
             // panel_uig_iig
             // 
-            this.panel_uig_iig.Controls.Add(this.button4);
-            this.panel_uig_iig.Controls.Add(this.button2);
+            this.panel_uig_iig.Controls.Add(this.button_speichern_miig);
+            this.panel_uig_iig.Controls.Add(this.button_speichern_muig);
             this.panel_uig_iig.Controls.Add(this.label130);
             this.panel_uig_iig.Controls.Add(this.label129);
             this.panel_uig_iig.Controls.Add(this.numericEdit_muig);
@@ -1571,29 +1571,29 @@ namespace Abgleichprogramm_Typ_V
             this.panel_uig_iig.Size = new System.Drawing.Size(480, 85);
             this.panel_uig_iig.TabIndex = 221;
             // 
-            // button4
+            // button_speichern_miig
             // 
-            this.button4.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.button4.ForeColor = System.Drawing.Color.Black;
-            this.button4.Location = new System.Drawing.Point(370, 55);
-            this.button4.Name = "button4";
-            this.button4.Size = new System.Drawing.Size(65, 25);
-            this.button4.TabIndex = 260;
-            this.button4.Text = "Speichern";
-            this.button4.UseVisualStyleBackColor = true;
-            this.button4.Click += new System.EventHandler(this.button_speichern_miig_Click);
+            this.button_speichern_miig.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.button_speichern_miig.ForeColor = System.Drawing.Color.Black;
+            this.button_speichern_miig.Location = new System.Drawing.Point(370, 55);
+            this.button_speichern_miig.Name = "button_speichern_miig";
+            this.button_speichern_miig.Size = new System.Drawing.Size(65, 25);
+            this.button_speichern_miig.TabIndex = 260;
+            this.button_speichern_miig.Text = "Speichern";
+            this.button_speichern_miig.UseVisualStyleBackColor = true;
+            this.button_speichern_miig.Click += new System.EventHandler(this.button_speichern_miig_Click);
             // 
-            // button2
+            // button_speichern_muig
             // 
-            this.button2.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.button2.ForeColor = System.Drawing.Color.Black;
-            this.button2.Location = new System.Drawing.Point(125, 55);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(65, 25);
-            this.button2.TabIndex = 259;
-            this.button2.Text = "Speichern";
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.button_speichern_muig_Click);
+            this.button_speichern_muig.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.button_speichern_muig.ForeColor = System.Drawing.Color.Black;
+            this.button_speichern_muig.Location = new System.Drawing.Point(125, 55);
+            this.button_speichern_muig.Name = "button_speichern_muig";
+            this.button_speichern_muig.Size = new System.Drawing.Size(65, 25);
+            this.button_speichern_muig.TabIndex = 259;
+            this.button_speichern_muig.Text = "Speichern";
+            this.button_speichern_muig.UseVisualStyleBackColor = true;
+            this.button_speichern_muig.Click += new System.EventHandler(this.button_speichern_muig_Click);
             // 
             // label130
             // 
@@ -1875,21 +1875,21 @@ namespace Abgleichprogramm_Typ_V
             this.button_beenden.UseVisualStyleBackColor = true;
             this.button_beenden.Click += new System.EventHandler(this.button_beenden_Click);
             // 
-            // groupBox1
+            // groupBox_schnittstellen
             // 
-            this.groupBox1.Controls.Add(this.panel_rmd);
-            this.groupBox1.Controls.Add(this.panel_echo);
-            this.groupBox1.Controls.Add(this.panel_ieee);
-            this.groupBox1.Controls.Add(this.panel_usb);
-            this.groupBox1.Controls.Add(this.panel_rs232);
-            this.groupBox1.Font = new System.Drawing.Font("Tahoma", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.groupBox1.ForeColor = System.Drawing.Color.Black;
-            this.groupBox1.Location = new System.Drawing.Point(677, 206);
-            this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new System.Drawing.Size(653, 375);
-            this.groupBox1.TabIndex = 259;
-            this.groupBox1.TabStop = false;
-            this.groupBox1.Text = "Schnittstelleneinstellungen";
+            this.groupBox_schnittstellen.Controls.Add(this.panel_rmd);
+            this.groupBox_schnittstellen.Controls.Add(this.panel_echo);
+            this.groupBox_schnittstellen.Controls.Add(this.panel_ieee);
+            this.groupBox_schnittstellen.Controls.Add(this.panel_usb);
+            this.groupBox_schnittstellen.Controls.Add(this.panel_rs232);
+            this.groupBox_schnittstellen.Font = new System.Drawing.Font("Tahoma", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.groupBox_schnittstellen.ForeColor = System.Drawing.Color.Black;
+            this.groupBox_schnittstellen.Location = new System.Drawing.Point(677, 206);
+            this.groupBox_schnittstellen.Name = "groupBox_schnittstellen";
+            this.groupBox_schnittstellen.Size = new System.Drawing.Size(653, 375);
+            this.groupBox_schnittstellen.TabIndex = 259;
+            this.groupBox_schnittstellen.TabStop = false;
+            this.groupBox_schnittstellen.Text = "Schnittstelleneinstellungen";
             // 
             // panel_rmd
             // 
@@ -2053,7 +2053,7 @@ namespace Abgleichprogramm_Typ_V
             // 
             this.panel_ieee.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.panel_ieee.Controls.Add(this.ledArray_ieee);
-            this.panel_ieee.Controls.Add(this.button_ssif);
+            this.panel_ieee.Controls.Add(this.button_speichern_ssif);
             this.panel_ieee.Controls.Add(this.checkBox_ieee_p);
             this.panel_ieee.Controls.Add(this.checkBox_ieee_is);
             this.panel_ieee.Controls.Add(this.checkBox_ieee_id);
@@ -2084,17 +2084,17 @@ namespace Abgleichprogramm_Typ_V
             this.ledArray_ieee.Size = new System.Drawing.Size(25, 135);
             this.ledArray_ieee.TabIndex = 178;
             // 
-            // button_ssif
+            // button_speichern_ssif
             // 
-            this.button_ssif.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.button_ssif.ForeColor = System.Drawing.Color.Black;
-            this.button_ssif.Location = new System.Drawing.Point(35, 170);
-            this.button_ssif.Name = "button_ssif";
-            this.button_ssif.Size = new System.Drawing.Size(65, 25);
-            this.button_ssif.TabIndex = 177;
-            this.button_ssif.Text = "Speichern";
-            this.button_ssif.UseVisualStyleBackColor = true;
-            this.button_ssif.Click += new System.EventHandler(this.button_speichern_ssif_Click);
+            this.button_speichern_ssif.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.button_speichern_ssif.ForeColor = System.Drawing.Color.Black;
+            this.button_speichern_ssif.Location = new System.Drawing.Point(35, 170);
+            this.button_speichern_ssif.Name = "button_speichern_ssif";
+            this.button_speichern_ssif.Size = new System.Drawing.Size(65, 25);
+            this.button_speichern_ssif.TabIndex = 177;
+            this.button_speichern_ssif.Text = "Speichern";
+            this.button_speichern_ssif.UseVisualStyleBackColor = true;
+            this.button_speichern_ssif.Click += new System.EventHandler(this.button_speichern_ssif_Click);
             // 
             // checkBox_ieee_p
             // 
@@ -2184,7 +2184,7 @@ namespace Abgleichprogramm_Typ_V
             // 
             this.panel_usb.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.panel_usb.Controls.Add(this.ledArray_usb);
-            this.panel_usb.Controls.Add(this.button_ssuf);
+            this.panel_usb.Controls.Add(this.button_speichern_ssuf);
             this.panel_usb.Controls.Add(this.checkBox_usb_p);
             this.panel_usb.Controls.Add(this.checkBox_usb_is);
             this.panel_usb.Controls.Add(this.checkBox_usb_id);
@@ -2215,17 +2215,17 @@ namespace Abgleichprogramm_Typ_V
             this.ledArray_usb.Size = new System.Drawing.Size(25, 135);
             this.ledArray_usb.TabIndex = 177;
             // 
-            // button_ssuf
+            // button_speichern_ssuf
             // 
-            this.button_ssuf.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.button_ssuf.ForeColor = System.Drawing.Color.Black;
-            this.button_ssuf.Location = new System.Drawing.Point(35, 170);
-            this.button_ssuf.Name = "button_ssuf";
-            this.button_ssuf.Size = new System.Drawing.Size(65, 25);
-            this.button_ssuf.TabIndex = 176;
-            this.button_ssuf.Text = "Speichern";
-            this.button_ssuf.UseVisualStyleBackColor = true;
-            this.button_ssuf.Click += new System.EventHandler(this.button_speichern_ssuf_Click);
+            this.button_speichern_ssuf.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.button_speichern_ssuf.ForeColor = System.Drawing.Color.Black;
+            this.button_speichern_ssuf.Location = new System.Drawing.Point(35, 170);
+            this.button_speichern_ssuf.Name = "button_speichern_ssuf";
+            this.button_speichern_ssuf.Size = new System.Drawing.Size(65, 25);
+            this.button_speichern_ssuf.TabIndex = 176;
+            this.button_speichern_ssuf.Text = "Speichern";
+            this.button_speichern_ssuf.UseVisualStyleBackColor = true;
+            this.button_speichern_ssuf.Click += new System.EventHandler(this.button_speichern_ssuf_Click);
             // 
             // checkBox_usb_p
             // 
@@ -2447,7 +2447,7 @@ namespace Abgleichprogramm_Typ_V
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
             this.AutoScroll = true;
             this.ClientSize = new System.Drawing.Size(1350, 730);
-            this.Controls.Add(this.groupBox1);
+            this.Controls.Add(this.groupBox_schnittstellen);
             this.Controls.Add(this.groupBox_meld);
             this.Controls.Add(this.groupBox_sollwerte);
             this.Controls.Add(this.groupBox_istwerte);
@@ -2512,7 +2512,7 @@ namespace Abgleichprogramm_Typ_V
             ((System.ComponentModel.ISupportInitialize)(this.numericEdit_pi)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericEdit_ui)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericEdit_ii)).EndInit();
-            this.groupBox1.ResumeLayout(false);
+            this.groupBox_schnittstellen.ResumeLayout(false);
             this.panel_rmd.ResumeLayout(false);
             this.panel_rmd.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.ledArray_rmd.ItemTemplate)).EndInit();

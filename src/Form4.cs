@@ -142,7 +142,7 @@ namespace Abgleichprogramm_Typ_V
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Button button_speichern_sollwerte;
         private System.Windows.Forms.Button button_speichern_sen;
-        private System.Windows.Forms.Button button_shutd;
+        private System.Windows.Forms.Button button_speichern_shutd;
         private System.Windows.Forms.Button button_speichern_un;
         private System.Windows.Forms.Button button_speichern_idn;
         private System.Windows.Forms.Button button_speichern_fu;
@@ -155,9 +155,9 @@ namespace Abgleichprogramm_Typ_V
         private System.Windows.Forms.Button button_speichern_pf;
         private System.Windows.Forms.Button button_speichern_pn;
         private System.Windows.Forms.Button button_speichern_p;
-        private System.Windows.Forms.Button button4;
-        private System.Windows.Forms.Button button2;
-        private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.Button button_speichern_miig;
+        private System.Windows.Forms.Button button_speichern_muig;
+        private System.Windows.Forms.GroupBox groupBox_schnittstellen;
         private System.Windows.Forms.Panel panel_usb;
         private System.Windows.Forms.CheckBox checkBox_usb_p;
         private System.Windows.Forms.CheckBox checkBox_usb_is;
@@ -185,8 +185,8 @@ namespace Abgleichprogramm_Typ_V
         private System.Windows.Forms.Panel panel_echo;
         private System.Windows.Forms.Label label7;
         private System.Windows.Forms.Button button_speichern_ssrf;
-        private System.Windows.Forms.Button button_ssif;
-        private System.Windows.Forms.Button button_ssuf;
+        private System.Windows.Forms.Button button_speichern_ssif;
+        private System.Windows.Forms.Button button_speichern_ssuf;
         private System.Windows.Forms.Panel panel_rmd;
         private System.Windows.Forms.Label label8;
         private System.Windows.Forms.Button button_speichern_rmd;
@@ -334,7 +334,7 @@ namespace Abgleichprogramm_Typ_V
         #region Timer
         private void timer1_Tick(object sender, EventArgs e) // Diese Funktion wird regelmässig aufgerufen.
         {
-            int Pfad_erg;
+            int i_pos;
             try
             {
                 // Five or more counted communication errors end the session: polling stops and the
@@ -357,9 +357,9 @@ namespace Abgleichprogramm_Typ_V
 			        // and removes it from the queue. Every command appended to s_senden must
 			        // therefore end with \r. Without one, IndexOf returns -1, an empty string is
 			        // written, nothing is removed, and the queue never empties.
-			        Pfad_erg = s_senden.IndexOf("\r");    //den String nur bis \r reinschreiben
-			        serialPort1.Write(s_senden.Substring(0,Pfad_erg+1));
-			        s_senden = s_senden.Remove(0,Pfad_erg+1);      //Die eben versendeten Daten aus der Liste löschen.
+			        i_pos = s_senden.IndexOf("\r");    //den String nur bis \r reinschreiben
+			        serialPort1.Write(s_senden.Substring(0,i_pos+1));
+			        s_senden = s_senden.Remove(0,i_pos+1);      //Die eben versendeten Daten aus der Liste löschen.
 		        }
                 // wenn die Speichern_Abfrage durch ist, dann Anzeigen
 		        else if(speichern_fertig == false)

@@ -236,7 +236,7 @@ namespace Abgleichprogramm_Typ_V.Tests
                     Assert.True(Warten(() => Leds(form4, "ledArray_rs232", 6) == "110000"));
 
                     Element<CheckBox>(form4, "checkBox_usb_id").Checked = true;
-                    Klick(form4, "button_ssuf");
+                    Klick(form4, "button_speichern_ssuf");
                     Assert.True(Warten(() => Geraet.Wert("ssuf") == 0x37));
                     Assert.True(Warten(() => Leds(form4, "ledArray_usb", 6) == "000100"));
                 });
