@@ -7,7 +7,6 @@ namespace Abgleichprogramm_Typ_V
 {
     public partial class Form2 : Form
     {
-        #region MyRegion
         /// <summary>
         /// Edits clamp typed values to their range, e.g. voltage 0–40 V in 0.001 steps.
         /// </summary>
@@ -1075,6 +1074,5 @@ namespace Abgleichprogramm_Typ_V
             this.button_iigof_plus10000.TabIndex = 74;
             this.button_iigof_plus10000.Text = "+";
         }
-        #endregion
     }
 }

@@ -565,7 +565,7 @@ namespace Abgleichprogramm_Typ_V
 
 		private void numericEdit_u_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == (char)13) u_abfragen = true;
+			if (e.KeyChar == '\r') u_abfragen = true;
 			else u_abfragen = false;
 		}
 
@@ -577,7 +577,7 @@ namespace Abgleichprogramm_Typ_V
 
 		private void numericEdit_um_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == (char)13) um_abfragen = true;
+			if (e.KeyChar == '\r') um_abfragen = true;
 			else um_abfragen = false;
 		}
 
@@ -589,7 +589,7 @@ namespace Abgleichprogramm_Typ_V
 
 		private void numericEdit_id_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == (char)13) id_abfragen = true;
+			if (e.KeyChar == '\r') id_abfragen = true;
 			else id_abfragen = false;
 		}
 
@@ -601,7 +601,7 @@ namespace Abgleichprogramm_Typ_V
 
 		private void numericEdit_is_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == (char)13) is_abfragen = true;
+			if (e.KeyChar == '\r') is_abfragen = true;
 			else is_abfragen = false;
 		}
 
@@ -618,7 +618,7 @@ namespace Abgleichprogramm_Typ_V
 		/// </summary>
 		private void numericEdit_p_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == (char)13) p_abfragen = true;
+			if (e.KeyChar == '\r') p_abfragen = true;
 			else p_abfragen = false;
 		}
 
@@ -654,7 +654,7 @@ namespace Abgleichprogramm_Typ_V
 
 		private void numericEdit_fu_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == (char)13) fu_abfragen = true;
+			if (e.KeyChar == '\r') fu_abfragen = true;
 			else fu_abfragen = false;
 		}
 
@@ -677,7 +677,7 @@ namespace Abgleichprogramm_Typ_V
 
 		private void numericEdit_ulin_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == (char)13) ulin_abfragen = true;
+			if (e.KeyChar == '\r') ulin_abfragen = true;
 			else ulin_abfragen = false;
 		}
 
@@ -690,7 +690,7 @@ namespace Abgleichprogramm_Typ_V
 
 		private void numericEdit_uvg_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == (char)13) uvg_abfragen = true;
+			if (e.KeyChar == '\r') uvg_abfragen = true;
 			else uvg_abfragen = false;
 		}
 
@@ -721,7 +721,7 @@ namespace Abgleichprogramm_Typ_V
 
 		private void numericEdit_ug_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == (char)13) ug_abfragen = true;
+			if (e.KeyChar == '\r') ug_abfragen = true;
 			else ug_abfragen = false;
 		}
 
@@ -734,7 +734,7 @@ namespace Abgleichprogramm_Typ_V
 
 		private void numericEdit_idg_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == (char)13) idg_abfragen = true;
+			if (e.KeyChar == '\r') idg_abfragen = true;
 			else idg_abfragen = false;
 		}
 
@@ -746,7 +746,7 @@ namespace Abgleichprogramm_Typ_V
 
 		private void numericEdit_muig_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == (char)13) muig_abfragen = true;
+			if (e.KeyChar == '\r') muig_abfragen = true;
 			else muig_abfragen = false;
 		}
 
@@ -758,7 +758,7 @@ namespace Abgleichprogramm_Typ_V
 
 		private void numericEdit_miig_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == (char)13) miig_abfragen = true;
+			if (e.KeyChar == '\r') miig_abfragen = true;
 			else miig_abfragen = false;
 		}
 
@@ -853,7 +853,7 @@ namespace Abgleichprogramm_Typ_V
 
 		private void numericEdit_uof_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == (char)13) uof_abfragen = true;
+			if (e.KeyChar == '\r') uof_abfragen = true;
 			else uof_abfragen = false;
 		}
 
@@ -904,7 +904,7 @@ namespace Abgleichprogramm_Typ_V
 
 		private void numericEdit_uver_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == (char)13) uver_abfragen = true;
+			if (e.KeyChar == '\r') uver_abfragen = true;
 			else uver_abfragen = false;
 		}
 
@@ -964,7 +964,7 @@ namespace Abgleichprogramm_Typ_V
 
 		private void numericEdit_umof_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == (char)13) umof_abfragen = true;
+			if (e.KeyChar == '\r') umof_abfragen = true;
 			else umof_abfragen = false;
 		}
 
@@ -1010,7 +1010,7 @@ namespace Abgleichprogramm_Typ_V
 
 		private void numericEdit_umver_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == (char)13) umver_abfragen = true;
+			if (e.KeyChar == '\r') umver_abfragen = true;
 			else umver_abfragen = false;
 		}
 
@@ -1068,7 +1068,7 @@ namespace Abgleichprogramm_Typ_V
 
 		private void numericEdit_uiof_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == (char)13) uiof_abfragen = true;
+			if (e.KeyChar == '\r') uiof_abfragen = true;
 			else uiof_abfragen = false;
 		}
 
@@ -1114,7 +1114,7 @@ namespace Abgleichprogramm_Typ_V
 
 		private void numericEdit_uiver_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == (char)13) uiver_abfragen = true;
+			if (e.KeyChar == '\r') uiver_abfragen = true;
 			else uiver_abfragen = false;
 		}
 
@@ -1179,7 +1179,7 @@ namespace Abgleichprogramm_Typ_V
 
 		private void numericEdit_uigof_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == (char)13) uigof_abfragen = true;
+			if (e.KeyChar == '\r') uigof_abfragen = true;
 			else uigof_abfragen = false;
 		}
 
@@ -1302,7 +1302,7 @@ namespace Abgleichprogramm_Typ_V
 
 		private void numericEdit_uigver_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == (char)13) uigver_abfragen = true;
+			if (e.KeyChar == '\r') uigver_abfragen = true;
 			else uigver_abfragen = false;
 		}
 
@@ -1400,7 +1400,7 @@ namespace Abgleichprogramm_Typ_V
 
 		private void numericEdit_idof_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == (char)13) idof_abfragen = true;
+			if (e.KeyChar == '\r') idof_abfragen = true;
 			else idof_abfragen = false;
 		}
 
@@ -1448,7 +1448,7 @@ namespace Abgleichprogramm_Typ_V
 
 		private void numericEdit_idver_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == (char)13) idver_abfragen = true;
+			if (e.KeyChar == '\r') idver_abfragen = true;
 			else idver_abfragen = false;
 		}
 
@@ -1506,7 +1506,7 @@ namespace Abgleichprogramm_Typ_V
 
 		private void numericEdit_isof_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == (char)13) isof_abfragen = true;
+			if (e.KeyChar == '\r') isof_abfragen = true;
 			else isof_abfragen = false;
 		}
 
