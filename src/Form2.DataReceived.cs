@@ -48,7 +48,7 @@ namespace Abgleichprogramm_Typ_V
                                 else 
                                 {
                                     num *= 10;
-                                    num += wert[zahl] - 48;
+                                    num += wert[zahl] - '0';
                                 }
                             }
                             pos = (int)num;     // falls der empfangne Wert Boolesch sein soll, z.B. Sense ein/aus
